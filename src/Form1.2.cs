@@ -9,9 +9,6 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using Faktura2016.Properties;
 using Newtonsoft.Json;
-using ThoughtWorks.QRCode.Codec;
-using ThoughtWorks.QRCode.Codec.Data;
-using ThoughtWorks.QRCode.Codec.Util;
 
 namespace Faktura2016
 {

@@ -14,49 +14,10 @@ namespace Faktura2016
     using Faktura2016.tridy;
     using System.Drawing.Imaging;
     using System.Text;
-    using static Faktura2016.tridy.Administrace.Logging;
 
 
     public partial class Form1 : System.Windows.Forms.Form
     {
-        private TabControl tabControl1;
-        private TabPage detailFakturyTabPage;
-        private DataSet1 dataSet1;
-        private BindingSource dokladBindingSource;
-        private TextBox dokladTextBox;
-        private DataGridView radekDataGridView;
-        private BindingSource dokladPrehledBindingSource;
-        private BindingSource adresarBindingSource;
-        private TextBox firmaNazevTextBox1;
-        private TextBox iCOTextBox;
-        private AutoCompleteTextbox dokladICOTextBox;
-        private GroupBox odberatelGroupBox;
-        private TextBox emailTextBox1;
-        private DateTimePicker datumDDateTimePicker;
-        private TabControl TextyTabControl;
-        private ToolStripButton smazatDokladDetailButton;
-        private BindingSource majitelBindingSource;
-        private TextBox iCOTextBox2;
-        private ToolStripButton tiskDetailButton;
-        private Label datumDLabel;
-        private CheckBox dobropisCheckBox;
-        private Button dobropisButton;
-        private CheckBox zalohaDanovyDoklad2CheckBox;
-        private ToolStripButton zavritBezUlozeniDokladButton;
-        private DataGridViewTextBoxColumn Doklad;
-        private Label dokladLabel;
-        private ToolStripStatusLabel pocitadloAdresarLabel;
-        private Label doklad2Label;
-        private DataGridViewTextBoxColumn Popis;
-        /// <summary>
-        /// False selects the old XML service; true selects the JSON service.
-        /// </summary>
-        private bool Ares2023 = false;
-        private string puvodniCisloDokladuPredEditaci;
-        private bool jePotrebaPrepocetDokladu;
-        private bool jeToNovyDoklad;
-        private bool nacitaseDoklad;
-        private Hashtable ciselnikAdresar;
 
         private void radekDataGridView_RowEnter(object sender, DataGridViewCellEventArgs e)
         {
@@ -339,7 +300,7 @@ namespace Faktura2016
             // use it too.
             System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
 
-            string url = "https://ares.gov.cz/ekonomicke-subjekty-v-be/rest/ekonomicke-subjekty/" + ico.Trim();
+            string url = Faktura2016.Properties.Settings.Default.AresUrl + ico.Trim();
 
             using (System.Net.WebClient webClient = new System.Net.WebClient())
             {
@@ -471,7 +432,7 @@ namespace Faktura2016
 
             string ico = iCOTextBox2.Text.Trim();
             ico = ico.PadLeft(8, '0');
-            string url = "https://ares.gov.cz/ekonomicke-subjekty-v-be/rest/ekonomicke-subjekty/" + ico;
+            string url = Faktura2016.Properties.Settings.Default.AresUrl + ico;
 
             using (System.Net.WebClient webClient = new System.Net.WebClient())
             {

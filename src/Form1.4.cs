@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.OleDb;
 using System.Drawing;
 using System.Windows.Forms;
-using ThoughtWorks.QRCode.Codec;
 using System.Security.Cryptography;
 using System.Xml.Serialization;
 using System.Web.Services.Protocols;
@@ -14,7 +13,6 @@ using System.Web.Services.Protocols;
 
 
 using Newtonsoft.Json;
-using ares2023soap;
 using System.Xml.Linq;
 
 using System.Security.Cryptography.X509Certificates;

@@ -566,6 +566,10 @@ namespace Faktura2016
 
         private void pridejKatalogButton_Click(object sender, EventArgs e)
         {
+            // novy radek katalogu - vychozi hodnoty doplni katalogDataGridView_DefaultValuesNeeded
+            katalogDataGridView.Focus();
+            katalogDataGridView.CurrentCell = katalogDataGridView.Rows[katalogDataGridView.NewRowIndex].Cells[0];
+            katalogDataGridView.BeginEdit(true);
         }
 
         private void tabPage4_Leave(object sender, EventArgs e)

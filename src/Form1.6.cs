@@ -31,7 +31,7 @@ namespace Faktura2016
             dataSet1.Ceny.Rows.Add(r);
 
 
-            radekBindingSource.Sort = "poradi";
+            radekBindingSource.Sort = "Poradi";
             adresarBindingSource.Sort = "FirmaNazev";
 
             
@@ -172,7 +172,7 @@ namespace Faktura2016
             Faktura2016.Properties.Settings.Default.PosledniKontrolaAktualizace = DateTime.Today;
             this.Cursor = Cursors.WaitCursor;
             WebClient klient = new WebClient();
-            String reteze = "http://invoice-soft.example/faktura-2016/download/verze.txt";
+            String reteze = Faktura2016.Properties.Settings.Default.WebProgramuUrl + "download/verze.txt";
 
             try
             {
