@@ -16,6 +16,7 @@ namespace Faktura2016
     {
         private void Form1_Shown(object sender, EventArgs e)
         {
+            if (IsDisposed) return; // Mono vyvola Shown i po Application.Exit() ve Form1_Load
             System.Data.DataRow r;
             r = dataSet1.Ceny.NewRow();
             r[dataSet1.Ceny.TCColumn.ColumnName] = 1;
@@ -81,6 +82,7 @@ namespace Faktura2016
                 r[dataSet1.Majitel.CRada2Column.ColumnName] = Convert.ToInt32(System.DateTime.Today.Year.ToString()+"9001");
                 r[dataSet1.Majitel.QRKodTiskColumn.ColumnName] = true;
                 dataSet1.Majitel.Rows.Add(r);
+                majitelTableAdapter.Update(dataSet1.Majitel); // vychozi udaje majitele se zapisou hned, okno free pak majitele nacita znovu
                 tabControl1.SelectedTab = this.nastaveniTabPage;
                 iCOTextBox2.Focus();
             }

@@ -262,7 +262,7 @@ namespace Faktura2016
             this.textPredTextBox = new System.Windows.Forms.TextBox();
             this.tabPage9 = new System.Windows.Forms.TabPage();
             this.textZaTextBox = new System.Windows.Forms.TextBox();
-            this.radekDataGridView = new System.Windows.Forms.DataGridView();
+            this.radekDataGridView = new Faktura2016.NovyRadekGrid();
             this.Poradi = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Smazat = new System.Windows.Forms.DataGridViewButtonColumn();
             this.Popis = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -353,7 +353,7 @@ namespace Faktura2016
             this.poznTextBox = new System.Windows.Forms.TextBox();
             this.pocitadloAdresarLabel = new System.Windows.Forms.ToolStripStatusLabel();
             this.toolStrip4 = new System.Windows.Forms.ToolStrip();
-            this.katalogDataGridView = new System.Windows.Forms.DataGridView();
+            this.katalogDataGridView = new Faktura2016.NovyRadekGrid();
             this.statusStrip1 = new System.Windows.Forms.StatusStrip();
             this.pridejKatalogButton = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator7 = new System.Windows.Forms.ToolStripSeparator();
@@ -378,7 +378,7 @@ namespace Faktura2016
             this.tabPage5 = new System.Windows.Forms.TabPage();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
             this.groupBox7 = new System.Windows.Forms.GroupBox();
-            this.bankaDataGridView = new System.Windows.Forms.DataGridView();
+            this.bankaDataGridView = new Faktura2016.NovyRadekGrid();
             this.tabPage12 = new System.Windows.Forms.TabPage();
             this.tabControl5 = new System.Windows.Forms.TabControl();
             this.tabPage13 = new System.Windows.Forms.TabPage();
@@ -608,7 +608,6 @@ namespace Faktura2016
             // 
             // majitelTableAdapter
             // 
-            this.majitelTableAdapter.ClearBeforeFill = false;
             // 
             // bankaBindingSource
             // 

@@ -197,10 +197,12 @@ namespace Microsoft.Reporting.WinForms
         {
             float y = e.MarginBounds.Top;
             float h = textBox.Font.GetHeight(e.Graphics);
-            while (tiskRadek < tiskRadky.Length && y + h <= e.MarginBounds.Bottom)
+            while (tiskRadek < tiskRadky.Length)
             {
-                e.Graphics.DrawString(tiskRadky[tiskRadek++], textBox.Font, Brushes.Black, e.MarginBounds.Left, y);
-                y += h;
+                SizeF s = e.Graphics.MeasureString(tiskRadky[tiskRadek] + " ", textBox.Font, e.MarginBounds.Width);
+                if (y + s.Height > e.MarginBounds.Bottom) break;
+                e.Graphics.DrawString(tiskRadky[tiskRadek++], textBox.Font, Brushes.Black, new RectangleF(e.MarginBounds.Left, y, e.MarginBounds.Width, s.Height));
+                y += s.Height;
             }
             if (tiskRadek < tiskRadky.Length) { e.HasMorePages = true; return; }
             float x = e.MarginBounds.Left;

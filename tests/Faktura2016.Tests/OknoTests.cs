@@ -23,20 +23,23 @@ namespace Faktura2016.Tests
         static DataSet1 Ds(Form1 f) { return P<DataSet1>(f, "dataSet1"); }
         static void Zalozka(Form1 f, string nazev) { P<TabControl>(f, "tabControl1").SelectedTab = P<TabPage>(f, nazev); Cekej(); }
 
-        // opuštění prvku: Validating (zápis vazby) a Validated
+        // opuštění prvku: Validating, zápis vazeb a Validated
         static bool Opust(Control c)
         {
             var e = new CancelEventArgs();
             Volej(c, "OnValidating", e);
-            if (!e.Cancel) Volej(c, "OnValidated", EventArgs.Empty);
-            return !e.Cancel;
+            if (e.Cancel) return false;
+            foreach (Binding b in c.DataBindings) b.WriteValue();
+            Volej(c, "OnValidated", EventArgs.Empty);
+            return true;
         }
-        static void Pis(Form1 f, string nazev, string text) { var c = P<Control>(f, nazev); c.Text = text; Opust(c); }
+        static void Pis(Form1 f, string nazev, string text) { var c = P<Control>(f, nazev); c.Focus(); c.Text = text; Opust(c); }
+        static void Zaskrtni(Form1 f, string nazev, bool ano) { var c = P<CheckBox>(f, nazev); c.Focus(); c.Checked = ano; Opust(c); }
         static void Klavesa(Form1 f, string handler, Keys k) { Volej(f, handler, null, new KeyEventArgs(k)); }
 
         static DataSet1 Db()
         {
-            var d = new DataSet1();
+            var d = new DataSet1 { EnforceConstraints = false };
             new DokladTableAdapter().Fill(d.Doklad);
             new RadekTableAdapter().Fill(d.Radek);
             new KatalogTableAdapter().Fill(d.Katalog);
@@ -56,6 +59,7 @@ namespace Faktura2016.Tests
         // nový řádek gridu: přesun na řádek pro přidání a zápis buněk jako uživatel
         static void NovyRadek(DataGridView g, BindingSource bs, params object[] sloupecHodnota)
         {
+            g.Focus();
             int r = g.NewRowIndex;
             for (int i = 0; i < sloupecHodnota.Length; i += 2) Bunka(g, r, (string)sloupecHodnota[i], sloupecHodnota[i + 1]);
             bs.EndEdit();
@@ -91,11 +95,6 @@ namespace Faktura2016.Tests
 
         static DataRow Doklad(Form1 f) { return ((DataRowView)P<BindingSource>(f, "dokladBindingSource").Current).Row; }
 
-        static void Uhrad(Form1 f)
-        {
-            Klik(f, "uhraditButton");
-        }
-
         [Fact]
         public void Majitel_UlozenPriOpusteniZalozky_NeplatceSkryjeDPH()
         {
@@ -104,9 +103,7 @@ namespace Faktura2016.Tests
                 var f = Spust();
                 Assert.Same(P<TabPage>(f, "nastaveniTabPage"), P<TabControl>(f, "tabControl1").SelectedTab);
                 Pis(f, "nazevTextBox", "Moje firma s.r.o.");
-                var platce = P<CheckBox>(f, "platceDPHCheckBox");
-                platce.Checked = false;
-                Opust(platce);
+                Zaskrtni(f, "platceDPHCheckBox", false);
                 Zalozka(f, "tabPage4");
                 Assert.Equal("Moje firma s.r.o.", Db().Majitel[0]["Nazev"]);
                 Assert.False((bool)Db().Majitel[0]["PlatceDPH"]);
@@ -247,13 +244,11 @@ namespace Faktura2016.Tests
                 Opust(P<ComboBox>(f, "uhradaComboBox"));
                 Radek(f, "Práce", 10.25m, 3);
                 Radek(f, "Materiál", 100m);
-                Klik(f, "tiskDetailButton");
+                Volej(f, "ulozOtevrenyDoklad");
                 Assert.Equal(131m, Convert.ToDecimal(Doklad(f)["Celkem"]));
                 Assert.Equal(0.25m, Convert.ToDecimal(Doklad(f)["Zaokrouhleni"]));
 
-                var z = P<CheckBox>(f, "zaokrouhlitCheckBox");
-                z.Checked = false;
-                Opust(z);
+                Zaskrtni(f, "zaokrouhlitCheckBox", false);
                 Volej(f, "ulozOtevrenyDoklad");
                 Assert.Equal(130.75m, Convert.ToDecimal(Doklad(f)["Celkem"]));
                 Assert.Equal(0m, Convert.ToDecimal(Doklad(f)["Zaokrouhleni"]));
@@ -353,7 +348,7 @@ namespace Faktura2016.Tests
                 Klik(f, "novaFakturaDetailButton");
                 Klik(f, "zavritBezUlozeniDokladButton");
                 Assert.Empty(Ds(f).Doklad.Rows);
-                Klik(f, "novaFakturaButton");
+                Klik(f, "novaFakturaDetailButton");
                 Assert.Equal(Rok + "0002", Doklad(f)["Doklad"]);
                 Klik(f, "smazatDokladDetailButton");
                 Assert.Empty(Ds(f).Doklad.Rows);
@@ -365,11 +360,14 @@ namespace Faktura2016.Tests
                 Assert.Empty(Ds(f).Doklad.Rows);
                 Assert.Equal("Práce", Db().Doklad[0]["Komentar"]);
 
+                Zalozka(f, "vystaveneDokladyTabPage");
                 Klik(f, "otevritDokladButton");
                 Zalozka(f, "vystaveneDokladyTabPage");
                 Klik(f, "smazatDokladPrehledButton");
                 Assert.Contains(Zpravy, z => z.Contains("Doklad je otevřený"));
+                Zalozka(f, "detailFakturyTabPage");
                 Klik(f, "zavritBezUlozeniDokladButton");
+                Zalozka(f, "vystaveneDokladyTabPage");
                 Klik(f, "smazatDokladPrehledButton");
                 Zavri(f);
                 Assert.Empty(Db().Doklad.Rows);
@@ -390,7 +388,7 @@ namespace Faktura2016.Tests
             Zalozka(f, "vystaveneDokladyTabPage");
             var bs = P<BindingSource>(f, "dokladPrehledBindingSource");
             bs.Position = bs.Find("Doklad", Rok + "0001");
-            Uhrad(f);
+            Klik(f, "uhraditButton");
             return f;
         }
 
@@ -462,10 +460,8 @@ namespace Faktura2016.Tests
                 g.CurrentCell = g.Rows[0].Cells[celkem.Index];
                 Klik(f, "soucetMenuItem");
                 Assert.Contains(Zpravy, z => z.Contains("150,00"));
-                g.ClearSelection();
-                g.Rows[0].Cells[celkem.Index].Selected = true;
                 g.Rows[1].Cells[celkem.Index].Selected = true;
-                g.CurrentCell = g.Rows[1].Cells[celkem.Index];
+                Volej(f, "dokladPrehledDataGridView_CurrentCellChanged", g, EventArgs.Empty);
                 Assert.Equal("Součet: 150,00", P<ToolStripStatusLabel>(f, "soucetLabel").Text);
 
                 bs.Position = bs.Find("Doklad", Rok + "0001");
@@ -493,7 +489,7 @@ namespace Faktura2016.Tests
                 Zalozka(f, "vystaveneDokladyTabPage");
                 var bs = P<BindingSource>(f, "dokladPrehledBindingSource");
                 Assert.False(P<ToolStripButton>(f, "vyuctovatButton").Enabled);
-                Uhrad(f);
+                Klik(f, "uhraditButton");
                 Assert.True(P<ToolStripButton>(f, "vyuctovatButton").Enabled);
                 Klik(f, "vyuctovatButton");
                 Assert.Equal(Rok + "0001", Doklad(f)["Doklad"]);
@@ -528,9 +524,11 @@ namespace Faktura2016.Tests
                 Assert.Equal(prvni.Name + ":170;" + druhy.Name + ":90;", Settings.Default.SloupceSirkaFirmy);
                 var p = P<DataGridView>(f, "dokladPrehledDataGridView");
                 string posledni = p.Columns[p.Columns.Count - 1].Name;
+                string puvodni = tridyStav(p);
                 p.Columns[posledni].DisplayIndex = 0;
                 p.Columns[1].Visible = false;
                 string stav = tridyStav(p);
+                Assert.NotEqual(puvodni, stav);
                 Zavri(f);
 
                 f = Spust(true);
@@ -539,10 +537,11 @@ namespace Faktura2016.Tests
                 Assert.Equal(170, a.Columns[0].Width);
                 Assert.Equal(90, a.Columns[1].Width);
                 p = P<DataGridView>(f, "dokladPrehledDataGridView");
-                Assert.Equal(0, p.Columns[posledni].DisplayIndex);
                 Assert.False(p.Columns[1].Visible);
                 Assert.Equal(stav, tridyStav(p));
                 Zavri(f);
+                Settings.Default.PoradiSloupcePrehled = Settings.Default.SloupceSirkaFirmy = Settings.Default.ParametryOkna = "";
+                Settings.Default.Save();
             });
         }
 

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Concurrent;
+using System.ComponentModel;
+using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -66,8 +68,7 @@ namespace Faktura2016.Tests
             if (!znovu)
             {
                 NovaDatabaze();
-                Settings.Default.Reset();
-                Settings.Default.Reload();
+                VychoziNastaveni();
                 Zpravy.Clear();
                 odpovedi.Clear();
             }
@@ -77,8 +78,24 @@ namespace Faktura2016.Tests
             return f;
         }
 
+        /// <summary>Uzivatelska nastaveni na vychozi hodnoty a ulozit (Reset v Mono ulozena nastaveni nesmaze).</summary>
+        public static void VychoziNastaveni()
+        {
+            foreach (SettingsProperty p in Settings.Default.Properties)
+                if (p.Attributes[typeof(UserScopedSettingAttribute)] != null)
+                    Settings.Default[p.Name] = TypeDescriptor.GetConverter(p.PropertyType).ConvertFromInvariantString((string)p.DefaultValue);
+            Settings.Default.Save();
+        }
+
+        /// <summary>Okna, ktera po sobe nechal neuspesny test, zmizi bez ukladani.</summary>
+        public static void Uklid()
+        {
+            foreach (Form o in Application.OpenForms.Cast<Form>().ToList()) o.Dispose();
+        }
+
         public static void NovaDatabaze()
         {
+            Uklid();
             string prazdna = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "prazdna.mdb");
             if (!File.Exists(prazdna))
             {

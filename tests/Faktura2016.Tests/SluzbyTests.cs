@@ -128,7 +128,7 @@ namespace Faktura2016.Tests
                     Assert.Equal(ico == "27182819", (bool)m["PlatceDPH"]);
                     Assert.Equal(ico == "27182819" ? "CZ27182819" : "", m["DIC"]);
                 }
-                Assert.Equal("Jan Odmocnina", Pomocnik.Pole<TextBox>(f, "nazevTextBox").Text);
+                Assert.Equal("Jan Odmocnina", Radek(f, "majitelBindingSource")["Nazev"]);
                 Pomocnik.Zavri(f);
             });
         }

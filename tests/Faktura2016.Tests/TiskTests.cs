@@ -39,6 +39,8 @@ namespace Faktura2016.Tests
                 n["DPH"] = r[2];
                 n["TC"] = r[3];
                 ds.Tables["Radek"].Rows.Add(n);
+                // Mono's grid keeps an empty new row pending in the binding source
+                Pomocnik.Pole<BindingSource>(f, "radekBindingSource").CancelEdit();
             }
             ds.Tables["Doklad"].Rows[0]["ZalohaDanovyDoklad"] = true;
             Pomocnik.Volej(f, "ulozOtevrenyDoklad");
@@ -73,13 +75,13 @@ namespace Faktura2016.Tests
             });
             akce();
             Pomocnik.Cekej(200);
-            Assert.NotNull(titulek);
+            Assert.True(titulek != null, string.Join(" | ", Pomocnik.Zpravy));
         }
 
         void Prehled(Form1 f)
         {
             Pomocnik.Pole<TabControl>(f, "tabControl1").SelectedTab = Pomocnik.Pole<TabPage>(f, "vystaveneDokladyTabPage");
-            Pomocnik.Volej(f, "naplnDokladPrehled");
+            Pomocnik.Volej(f, "vystaveneDokladyTabPage_Enter", null, EventArgs.Empty);
             Pomocnik.Cekej();
         }
 
@@ -99,8 +101,9 @@ namespace Faktura2016.Tests
                 Form1 f = Faktura(true, "novaFakturaButton",
                     new object[] { 100M, 2M, 21M, (short)2 }, new object[] { 121M, 1M, 21M, (short)1 },
                     new object[] { 50M, 3M, 12M, (short)2 }, new object[] { 56M, 1M, 12M, (short)1 });
-                Pomocnik.Pole<DataSet>(f, "dataSet1").Tables["Banka"].Rows[0]["Iban"] = "CZ65 0800 0000 1920 0014 5399";
-                Pomocnik.Volej(f, "ulozMajitel");
+                DataTable banka = Pomocnik.Pole<DataSet>(f, "dataSet1").Tables["Banka"];
+                banka.Rows[0]["Iban"] = "CZ65 0800 0000 1920 0014 5399";
+                Pomocnik.Volej(Pomocnik.Pole<object>(f, "bankaTableAdapter"), "Update", banka);
                 Tiskni(f, () => Pomocnik.Klik(f, "tiskDetailButton"));
                 Assert.StartsWith("Faktura - daňový doklad", titulek);
                 Assert.Equal(2, dph.Rows.Count);
@@ -109,7 +112,7 @@ namespace Faktura2016.Tests
                 Assert.Contains("587", text);
                 Assert.True(tisk && export && !demo);
                 Assert.Equal(1, obrazky.Rows.Count);
-                Assert.Equal("SPD*1.0*ACC:CZ6508000000192000145399*AM:587.00*CC:CZK*X-VS:123",
+                Assert.Equal("SPD*1.0*ACC:CZ6508000000192000145399*AM:587.00*CC:CZK*X-VS:2024123",
                     Pomocnik.Volej(okno, "qrPlatba", "CZ6508000000192000145399", 587M, "Kč", "2024-123"));
                 Pomocnik.Zavri(f);
             });

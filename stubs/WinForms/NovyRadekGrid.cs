@@ -1,0 +1,74 @@
+// Stands in for .NET's DataGridView new-row behaviour missing in Mono's grid: AddNew and DefaultValuesNeeded only when the user enters the new row.
+using System.ComponentModel;
+using System.Windows.Forms;
+
+namespace Faktura2016
+{
+    public class NovyRadekGrid : DataGridView
+    {
+        int hloubka;
+        bool poEditaci, zakaz;
+        CurrencyManager cm;
+
+        protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
+        {
+            if (cm != null)
+                cm.ListChanged -= Zmena;
+            cm = DataSource != null && BindingContext != null ? BindingContext[DataSource, DataMember] as CurrencyManager : null;
+            if (cm != null)
+                cm.ListChanged += Zmena;
+            base.OnDataBindingComplete(e);
+        }
+
+        void Zmena(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.ItemAdded && Rows.Count > cm.Count + 1)
+                Obnov(false);
+        }
+
+        void Obnov(bool uloz)
+        {
+            if (IsHandleCreated)
+                BeginInvoke((MethodInvoker)delegate
+                {
+                    if (cm == null) return;
+                    System.Drawing.Point bunka = CurrentCellAddress;
+                    if (uloz) cm.EndCurrentEdit();
+                    cm.Refresh();
+                    if (bunka.X >= 0 && bunka.Y >= 0 && bunka.Y < Rows.Count)
+                        CurrentCell = Rows[bunka.Y].Cells[bunka.X];
+                });
+        }
+
+        protected override void OnCellEndEdit(DataGridViewCellEventArgs e)
+        {
+            poEditaci = e.RowIndex == NewRowIndex;
+            base.OnCellEndEdit(e);
+        }
+
+        protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+        {
+            bool z = zakaz;
+            zakaz = hloubka > 0 || poEditaci;
+            if (poEditaci && cm != null)
+                Obnov(true);
+            poEditaci = false;
+            hloubka++;
+            try { return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick); }
+            finally { hloubka--; zakaz = z; }
+        }
+
+        protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
+        {
+            if (cm != null && (zakaz || cm.Count != NewRowIndex))
+                return;
+            int sloupec = CurrentCellAddress.X;
+            base.OnUserAddedRow(e);
+            if (cm == null)
+                return;
+            OnDefaultValuesNeeded(new DataGridViewRowEventArgs(Rows[NewRowIndex]));
+            if (sloupec >= 0 && CurrentCell != null && CurrentCell.ColumnIndex != sloupec)
+                CurrentCell = Rows[CurrentCell.RowIndex].Cells[sloupec];
+        }
+    }
+}
