@@ -95,18 +95,18 @@ namespace Faktura2016
             System.Windows.Forms.Label cRada1Label;
             System.Windows.Forms.Label cRada2Label;
             this.dataSet1 = new Faktura2016.DataSet1();
-            this.dokladBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.dokladBindingSource = new Faktura2016.ZdrojVazeb(this.components);
             this.dokladTableAdapter = new Faktura2016.DataSet1TableAdapters.DokladTableAdapter();
             this.tableAdapterManager = new Faktura2016.DataSet1TableAdapters.TableAdapterManager();
-            this.radekBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.radekBindingSource = new Faktura2016.ZdrojVazeb(this.components);
             this.radekTableAdapter = new Faktura2016.DataSet1TableAdapters.RadekTableAdapter();
             this.katalogBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.katalogTableAdapter = new Faktura2016.DataSet1TableAdapters.KatalogTableAdapter();
             this.dokladPrehledBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.dokladPrehledTableAdapter = new Faktura2016.DataSet1TableAdapters.DokladPrehledTableAdapter();
-            this.adresarBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.adresarBindingSource = new Faktura2016.ZdrojVazeb(this.components);
             this.adresarTableAdapter = new Faktura2016.DataSet1TableAdapters.AdresarTableAdapter();
-            this.majitelBindingSource = new System.Windows.Forms.BindingSource(this.components);
+            this.majitelBindingSource = new Faktura2016.ZdrojVazeb(this.components);
             this.majitelTableAdapter = new Faktura2016.DataSet1TableAdapters.MajitelTableAdapter();
             this.bankaBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.bankaTableAdapter = new Faktura2016.DataSet1TableAdapters.BankaTableAdapter();
@@ -565,72 +565,46 @@ namespace Faktura2016
             this.groupBox12.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
             this.SuspendLayout();
-            // 
             // dataSet1
-            // 
             this.dataSet1.DataSetName = "DataSet1";
-            // 
             // dokladBindingSource
-            // 
             this.dokladBindingSource.DataMember = "Doklad";
             this.dokladBindingSource.DataSource = this.dataSet1;
             this.dokladBindingSource.CurrentItemChanged += new System.EventHandler(this.dokladBindingSource_CurrentItemChanged);
             this.dokladBindingSource.PositionChanged += new System.EventHandler(this.dokladBindingSource_CurrentItemChanged);
-            // 
             // radekBindingSource
-            // 
             this.radekBindingSource.DataMember = "Radek";
             this.radekBindingSource.DataSource = this.dataSet1;
             this.radekBindingSource.PositionChanged += new System.EventHandler(this.radekBindingSource_PositionChanged);
-            // 
             // katalogBindingSource
-            // 
             this.katalogBindingSource.DataMember = "Katalog";
             this.katalogBindingSource.DataSource = this.dataSet1;
             this.katalogBindingSource.PositionChanged += new System.EventHandler(this.katalogBindingSource_PositionChanged);
-            // 
             // dokladPrehledBindingSource
-            // 
             this.dokladPrehledBindingSource.DataMember = "DokladPrehled";
             this.dokladPrehledBindingSource.DataSource = this.dataSet1;
             this.dokladPrehledBindingSource.PositionChanged += new System.EventHandler(this.dokladPrehledBindingSource_PositionChanged);
-            // 
             // adresarBindingSource
-            // 
             this.adresarBindingSource.DataMember = "Adresar";
             this.adresarBindingSource.DataSource = this.dataSet1;
             this.adresarBindingSource.PositionChanged += new System.EventHandler(this.adresarBindingSource_PositionChanged);
-            // 
             // majitelBindingSource
-            // 
             this.majitelBindingSource.DataMember = "Majitel";
             this.majitelBindingSource.DataSource = this.dataSet1;
-            // 
             // majitelTableAdapter
-            // 
-            // 
             // bankaBindingSource
-            // 
             this.bankaBindingSource.DataMember = "Banka";
             this.bankaBindingSource.DataSource = this.dataSet1;
-            // 
             // bankaBindingSource1
-            // 
             this.bankaBindingSource1.DataMember = "Banka";
             this.bankaBindingSource1.DataSource = this.dataSet1;
-            // 
             // cenyBindingSource
-            // 
             this.cenyBindingSource.DataMember = "Ceny";
             this.cenyBindingSource.DataSource = this.dataSet1;
-            // 
             // appInfoBindingSource
-            // 
             this.appInfoBindingSource.DataMember = "AppInfo";
             this.appInfoBindingSource.DataSource = this.dataSet1;
-            // 
             // tabControl1
-            // 
             this.tabControl1.Controls.Add(this.tabPageHome);
             this.tabControl1.Controls.Add(this.vystaveneDokladyTabPage);
             this.tabControl1.Controls.Add(this.detailFakturyTabPage);
@@ -642,9 +616,7 @@ namespace Faktura2016
             this.tabControl1.Location = new System.Drawing.Point(0, 0);
             this.tabControl1.Name = "tabControl1";
             this.tabControl1.Size = new System.Drawing.Size(1008, 707);
-            // 
             // tabPageHome
-            // 
             this.tabPageHome.Controls.Add(this.webBrowser1);
             this.tabPageHome.Controls.Add(this.statusStrip6);
             this.tabPageHome.Controls.Add(this.textBox1);
@@ -657,55 +629,39 @@ namespace Faktura2016
             this.tabPageHome.Padding = new System.Windows.Forms.Padding(3);
             this.tabPageHome.Size = new System.Drawing.Size(1000, 681);
             this.tabPageHome.Text = "Úvod";
-            // 
             // webBrowser1
-            // 
             this.webBrowser1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.webBrowser1.Location = new System.Drawing.Point(3, 3);
             this.webBrowser1.Name = "webBrowser1";
             this.webBrowser1.Size = new System.Drawing.Size(994, 653);
-            // 
             // statusStrip6
-            // 
             this.statusStrip6.Name = "statusStrip6";
-            // 
             // textBox1
-            // 
             this.textBox1.Location = new System.Drawing.Point(6, 6);
             this.textBox1.Name = "textBox1";
             this.textBox1.Size = new System.Drawing.Size(100, 20);
             this.textBox1.Visible = false;
-            // 
             // textBox2
-            // 
             this.textBox2.Location = new System.Drawing.Point(112, 6);
             this.textBox2.Name = "textBox2";
             this.textBox2.Size = new System.Drawing.Size(100, 20);
             this.textBox2.Visible = false;
-            // 
             // textBox3
-            // 
             this.textBox3.Location = new System.Drawing.Point(218, 6);
             this.textBox3.Name = "textBox3";
             this.textBox3.Size = new System.Drawing.Size(100, 20);
             this.textBox3.Visible = false;
-            // 
             // textBox4
-            // 
             this.textBox4.Location = new System.Drawing.Point(324, 6);
             this.textBox4.Name = "textBox4";
             this.textBox4.Size = new System.Drawing.Size(100, 20);
             this.textBox4.Visible = false;
-            // 
             // textBox5
-            // 
             this.textBox5.Location = new System.Drawing.Point(430, 6);
             this.textBox5.Name = "textBox5";
             this.textBox5.Size = new System.Drawing.Size(100, 20);
             this.textBox5.Visible = false;
-            // 
             // vystaveneDokladyTabPage
-            // 
             this.vystaveneDokladyTabPage.Controls.Add(this.splitContainer3);
             this.vystaveneDokladyTabPage.Controls.Add(this.toolStrip2);
             this.vystaveneDokladyTabPage.Location = new System.Drawing.Point(4, 22);
@@ -714,28 +670,20 @@ namespace Faktura2016
             this.vystaveneDokladyTabPage.Size = new System.Drawing.Size(1000, 681);
             this.vystaveneDokladyTabPage.Text = "Vystavené doklady";
             this.vystaveneDokladyTabPage.Enter += new System.EventHandler(this.vystaveneDokladyTabPage_Enter);
-            // 
             // splitContainer3
-            // 
             this.splitContainer3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitContainer3.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
             this.splitContainer3.Location = new System.Drawing.Point(3, 28);
             this.splitContainer3.Name = "splitContainer3";
             this.splitContainer3.Orientation = System.Windows.Forms.Orientation.Horizontal;
-            // 
             // splitContainer3.Panel1
-            // 
             this.splitContainer3.Panel1.Controls.Add(this.groupBox10);
-            // 
             // splitContainer3.Panel2
-            // 
             this.splitContainer3.Panel2.Controls.Add(this.dokladPrehledDataGridView);
             this.splitContainer3.Panel2.Controls.Add(this.statusStrip3);
             this.splitContainer3.Size = new System.Drawing.Size(994, 650);
             this.splitContainer3.SplitterDistance = 72;
-            // 
             // groupBox10
-            // 
             this.groupBox10.Controls.Add(this.label12);
             this.groupBox10.Controls.Add(this.filtrDokladTypComboBox);
             this.groupBox10.Controls.Add(this.label13);
@@ -751,16 +699,12 @@ namespace Faktura2016
             this.groupBox10.Name = "groupBox10";
             this.groupBox10.Size = new System.Drawing.Size(994, 72);
             this.groupBox10.Text = "Výběr dokladů";
-            // 
             // label12
-            // 
             this.label12.AutoSize = true;
             this.label12.Location = new System.Drawing.Point(10, 18);
             this.label12.Name = "label12";
             this.label12.Text = "Typ dokladu:";
-            // 
             // filtrDokladTypComboBox
-            // 
             this.filtrDokladTypComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", global::Faktura2016.Properties.Settings.Default, "filtrDokladTyp", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.filtrDokladTypComboBox.Items.AddRange(new object[] {
             "Vše",
@@ -771,16 +715,12 @@ namespace Faktura2016
             this.filtrDokladTypComboBox.Size = new System.Drawing.Size(150, 21);
             this.filtrDokladTypComboBox.Text = global::Faktura2016.Properties.Settings.Default.filtrDokladTyp;
             this.filtrDokladTypComboBox.SelectedIndexChanged += new System.EventHandler(this.filtrDokladTypComboBox_SelectedIndexChanged);
-            // 
             // label13
-            // 
             this.label13.AutoSize = true;
             this.label13.Location = new System.Drawing.Point(172, 18);
             this.label13.Name = "label13";
             this.label13.Text = "Úhrada:";
-            // 
             // filtrDokladUhradaComboBox
-            // 
             this.filtrDokladUhradaComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", global::Faktura2016.Properties.Settings.Default, "filtrDokladUhrada", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.filtrDokladUhradaComboBox.Items.AddRange(new object[] {
             "Vše",
@@ -792,16 +732,12 @@ namespace Faktura2016
             this.filtrDokladUhradaComboBox.Size = new System.Drawing.Size(150, 21);
             this.filtrDokladUhradaComboBox.Text = global::Faktura2016.Properties.Settings.Default.filtrDokladUhrada;
             this.filtrDokladUhradaComboBox.SelectedIndexChanged += new System.EventHandler(this.filtrDokladTypComboBox_SelectedIndexChanged);
-            // 
             // label14
-            // 
             this.label14.AutoSize = true;
             this.label14.Location = new System.Drawing.Point(334, 18);
             this.label14.Name = "label14";
             this.label14.Text = "Období:";
-            // 
             // filtrDokladDatumComboBox
-            // 
             this.filtrDokladDatumComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", global::Faktura2016.Properties.Settings.Default, "filtrDokladDatum", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.filtrDokladDatumComboBox.Items.AddRange(new object[] {
             "Vše",
@@ -818,33 +754,25 @@ namespace Faktura2016
             this.filtrDokladDatumComboBox.Size = new System.Drawing.Size(130, 21);
             this.filtrDokladDatumComboBox.Text = global::Faktura2016.Properties.Settings.Default.filtrDokladDatum;
             this.filtrDokladDatumComboBox.SelectedIndexChanged += new System.EventHandler(this.filtrDokladTypComboBox_SelectedIndexChanged);
-            // 
             // datumZmenitButton
-            // 
             this.datumZmenitButton.Location = new System.Drawing.Point(470, 35);
             this.datumZmenitButton.Name = "datumZmenitButton";
             this.datumZmenitButton.Size = new System.Drawing.Size(70, 23);
             this.datumZmenitButton.Text = "Změnit";
             this.datumZmenitButton.Visible = false;
             this.datumZmenitButton.Click += new System.EventHandler(this.datumZmenitButton_Click);
-            // 
             // obdobiLabel
-            // 
             this.obdobiLabel.AutoSize = true;
             this.obdobiLabel.Location = new System.Drawing.Point(546, 40);
             this.obdobiLabel.Name = "obdobiLabel";
-            // 
             // vymazatFiltrButton
-            // 
             this.vymazatFiltrButton.Location = new System.Drawing.Point(690, 35);
             this.vymazatFiltrButton.Name = "vymazatFiltrButton";
             this.vymazatFiltrButton.Size = new System.Drawing.Size(90, 23);
             this.vymazatFiltrButton.Text = "Zrušit výběr";
             this.vymazatFiltrButton.Visible = false;
             this.vymazatFiltrButton.Click += new System.EventHandler(this.vymazatFiltrButton_Click);
-            // 
             // groupBox11
-            // 
             this.groupBox11.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
             this.groupBox11.Controls.Add(this.filtrTextBox);
             this.groupBox11.Controls.Add(this.filtrZrusButton);
@@ -852,27 +780,21 @@ namespace Faktura2016
             this.groupBox11.Name = "groupBox11";
             this.groupBox11.Size = new System.Drawing.Size(200, 52);
             this.groupBox11.Text = "Hledat";
-            // 
             // filtrTextBox
-            // 
             this.filtrTextBox.Location = new System.Drawing.Point(8, 20);
             this.filtrTextBox.Name = "filtrTextBox";
             this.filtrTextBox.Size = new System.Drawing.Size(155, 20);
             this.filtrTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.filtrTextBox_KeyDown);
             this.filtrTextBox.KeyUp += new System.Windows.Forms.KeyEventHandler(this.filtrTextBox_KeyUp);
             this.filtrTextBox.TextChanged += new System.EventHandler(this.filtrTextBox_TextChanged);
-            // 
             // filtrZrusButton
-            // 
             this.filtrZrusButton.Location = new System.Drawing.Point(167, 18);
             this.filtrZrusButton.Name = "filtrZrusButton";
             this.filtrZrusButton.Size = new System.Drawing.Size(25, 23);
             this.filtrZrusButton.Text = "X";
             this.filtrZrusButton.Visible = false;
             this.filtrZrusButton.Click += new System.EventHandler(this.filtrZrusButton_Click);
-            // 
             // dokladPrehledDataGridView
-            // 
             this.dokladPrehledDataGridView.AllowUserToAddRows = false;
             this.dokladPrehledDataGridView.AllowUserToDeleteRows = false;
             this.dokladPrehledDataGridView.AllowUserToOrderColumns = true;
@@ -902,57 +824,43 @@ namespace Faktura2016
             this.dokladPrehledDataGridView.CellMouseDown += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dokladPrehledDataGridView_CellMouseDown);
             this.dokladPrehledDataGridView.ColumnWidthChanged += new System.Windows.Forms.DataGridViewColumnEventHandler(this.dokladPrehledDataGridView_ColumnWidthChanged);
             this.dokladPrehledDataGridView.CurrentCellChanged += new System.EventHandler(this.dokladPrehledDataGridView_CurrentCellChanged);
-            // 
             // Doklad
-            // 
             this.Doklad.DataPropertyName = "Doklad";
             this.Doklad.HeaderText = "Číslo";
             this.Doklad.Name = "Doklad";
             this.Doklad.ReadOnly = true;
             this.Doklad.Width = 75;
-            // 
             // TypDokladu
-            // 
             this.TypDokladu.DataPropertyName = "TypDokladu";
             this.TypDokladu.HeaderText = "Typ";
             this.TypDokladu.Name = "TypDokladu";
             this.TypDokladu.ReadOnly = true;
             this.TypDokladu.Width = 30;
-            // 
             // dataGridViewTextBoxColumn13
-            // 
             this.dataGridViewTextBoxColumn13.DataPropertyName = "DatumV";
             this.dataGridViewTextBoxColumn13.HeaderText = "Vystaveno";
             this.dataGridViewTextBoxColumn13.Name = "dataGridViewTextBoxColumn13";
             this.dataGridViewTextBoxColumn13.ReadOnly = true;
             this.dataGridViewTextBoxColumn13.Width = 72;
-            // 
             // dataGridViewTextBoxColumn14
-            // 
             this.dataGridViewTextBoxColumn14.DataPropertyName = "DatumD";
             this.dataGridViewTextBoxColumn14.HeaderText = "DUZP";
             this.dataGridViewTextBoxColumn14.Name = "dataGridViewTextBoxColumn14";
             this.dataGridViewTextBoxColumn14.ReadOnly = true;
             this.dataGridViewTextBoxColumn14.Width = 72;
-            // 
             // dataGridViewTextBoxColumn15
-            // 
             this.dataGridViewTextBoxColumn15.DataPropertyName = "DatumS";
             this.dataGridViewTextBoxColumn15.HeaderText = "Splatnost";
             this.dataGridViewTextBoxColumn15.Name = "dataGridViewTextBoxColumn15";
             this.dataGridViewTextBoxColumn15.ReadOnly = true;
             this.dataGridViewTextBoxColumn15.Width = 72;
-            // 
             // dataGridViewTextBoxColumn16
-            // 
             this.dataGridViewTextBoxColumn16.DataPropertyName = "FirmaNazev";
             this.dataGridViewTextBoxColumn16.HeaderText = "Odběratel";
             this.dataGridViewTextBoxColumn16.Name = "dataGridViewTextBoxColumn16";
             this.dataGridViewTextBoxColumn16.ReadOnly = true;
             this.dataGridViewTextBoxColumn16.Width = 180;
-            // 
             // dataGridViewTextBoxColumn18
-            // 
             this.dataGridViewTextBoxColumn18.DataPropertyName = "Celkem";
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle1.Format = "N2";
@@ -961,16 +869,12 @@ namespace Faktura2016
             this.dataGridViewTextBoxColumn18.Name = "dataGridViewTextBoxColumn18";
             this.dataGridViewTextBoxColumn18.ReadOnly = true;
             this.dataGridViewTextBoxColumn18.Width = 80;
-            // 
             // dataGridViewTextBoxColumn20
-            // 
             this.dataGridViewTextBoxColumn20.DataPropertyName = "Komentar";
             this.dataGridViewTextBoxColumn20.HeaderText = "Komentář";
             this.dataGridViewTextBoxColumn20.Name = "dataGridViewTextBoxColumn20";
             this.dataGridViewTextBoxColumn20.ReadOnly = true;
-            // 
             // Uhrazeno
-            // 
             this.Uhrazeno.DataPropertyName = "Uhrazeno";
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle2.Format = "N2";
@@ -979,9 +883,7 @@ namespace Faktura2016
             this.Uhrazeno.Name = "Uhrazeno";
             this.Uhrazeno.ReadOnly = true;
             this.Uhrazeno.Width = 80;
-            // 
             // Zbyva
-            // 
             this.Zbyva.DataPropertyName = "Zbyva";
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle3.Format = "N2";
@@ -990,41 +892,29 @@ namespace Faktura2016
             this.Zbyva.Name = "Zbyva";
             this.Zbyva.ReadOnly = true;
             this.Zbyva.Width = 80;
-            // 
             // dataGridViewTextBoxColumn17
-            // 
             this.dataGridViewTextBoxColumn17.DataPropertyName = "DatumZ";
             this.dataGridViewTextBoxColumn17.HeaderText = "Uhrazeno dne";
             this.dataGridViewTextBoxColumn17.Name = "dataGridViewTextBoxColumn17";
             this.dataGridViewTextBoxColumn17.ReadOnly = true;
             this.dataGridViewTextBoxColumn17.Width = 72;
-            // 
             // BarvaSloupec
-            // 
             this.BarvaSloupec.DataPropertyName = "Barva";
             this.BarvaSloupec.HeaderText = "Barva";
             this.BarvaSloupec.Name = "BarvaSloupec";
             this.BarvaSloupec.ReadOnly = true;
             this.BarvaSloupec.Width = 40;
-            // 
             // statusStrip3
-            // 
             this.statusStrip3.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.pocitadloDokladyLabel,
             this.soucetLabel});
             this.statusStrip3.Name = "statusStrip3";
-            // 
             // pocitadloDokladyLabel
-            // 
             this.pocitadloDokladyLabel.Name = "pocitadloDokladyLabel";
             this.pocitadloDokladyLabel.Text = "-";
-            // 
             // soucetLabel
-            // 
             this.soucetLabel.Name = "soucetLabel";
-            // 
             // toolStrip2
-            // 
             this.toolStrip2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.novaFakturaButton,
             this.novaZalohovaFakturaButton,
@@ -1038,82 +928,56 @@ namespace Faktura2016
             this.toolStripSeparator9,
             this.obarviDropDownButton});
             this.toolStrip2.Name = "toolStrip2";
-            // 
             // novaFakturaButton
-            // 
             this.novaFakturaButton.Name = "novaFakturaButton";
             this.novaFakturaButton.Tag = "0";
             this.novaFakturaButton.Text = "Nová faktura";
             this.novaFakturaButton.Click += new System.EventHandler(this.novaFakturaButton_Click);
-            // 
             // novaZalohovaFakturaButton
-            // 
             this.novaZalohovaFakturaButton.Name = "novaZalohovaFakturaButton";
             this.novaZalohovaFakturaButton.Tag = "1";
             this.novaZalohovaFakturaButton.Text = "Nová zálohová faktura";
             this.novaZalohovaFakturaButton.Click += new System.EventHandler(this.novaFakturaButton_Click);
-            // 
             // toolStripSeparator6
-            // 
             this.toolStripSeparator6.Name = "toolStripSeparator6";
-            // 
             // otevritDokladButton
-            // 
             this.otevritDokladButton.Name = "otevritDokladButton";
             this.otevritDokladButton.Text = "Otevřít";
             this.otevritDokladButton.Click += new System.EventHandler(this.otevritDokladButton_Click);
-            // 
             // smazatDokladPrehledButton
-            // 
             this.smazatDokladPrehledButton.Name = "smazatDokladPrehledButton";
             this.smazatDokladPrehledButton.Text = "Smazat";
             this.smazatDokladPrehledButton.Click += new System.EventHandler(this.smazatDokladPrehledButton_Click);
-            // 
             // toolStripSeparator8
-            // 
             this.toolStripSeparator8.Name = "toolStripSeparator8";
-            // 
             // tiskPrehledDownButton
-            // 
             this.tiskPrehledDownButton.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fakturaTiskMenuItem,
             this.danovyDokladTiskMenuItem});
             this.tiskPrehledDownButton.Name = "tiskPrehledDownButton";
             this.tiskPrehledDownButton.Text = "Tisk";
             this.tiskPrehledDownButton.DropDownOpening += new System.EventHandler(this.tiskPrehledDownButton_DropDownOpening);
-            // 
             // fakturaTiskMenuItem
-            // 
             this.fakturaTiskMenuItem.Name = "fakturaTiskMenuItem";
             this.fakturaTiskMenuItem.Tag = "";
             this.fakturaTiskMenuItem.Text = "Faktura";
             this.fakturaTiskMenuItem.Click += new System.EventHandler(this.fakturaTiskMenuItem_Click);
-            // 
             // danovyDokladTiskMenuItem
-            // 
             this.danovyDokladTiskMenuItem.Name = "danovyDokladTiskMenuItem";
             this.danovyDokladTiskMenuItem.Tag = "DD";
             this.danovyDokladTiskMenuItem.Text = "Daňový doklad k přijaté platbě";
             this.danovyDokladTiskMenuItem.Click += new System.EventHandler(this.fakturaTiskMenuItem_Click);
-            // 
             // uhraditButton
-            // 
             this.uhraditButton.Name = "uhraditButton";
             this.uhraditButton.Text = "Uhradit";
             this.uhraditButton.Click += new System.EventHandler(this.uhraditButton_Click);
-            // 
             // vyuctovatButton
-            // 
             this.vyuctovatButton.Name = "vyuctovatButton";
             this.vyuctovatButton.Text = "Vyúčtovat zálohu";
             this.vyuctovatButton.Click += new System.EventHandler(this.vyuctovatButton_Click);
-            // 
             // toolStripSeparator9
-            // 
             this.toolStripSeparator9.Name = "toolStripSeparator9";
-            // 
             // obarviDropDownButton
-            // 
             this.obarviDropDownButton.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.modráToolStripMenuItem,
             this.žlutáToolStripMenuItem1,
@@ -1122,44 +986,32 @@ namespace Faktura2016
             this.bezBarvytoolStripMenuItem});
             this.obarviDropDownButton.Name = "obarviDropDownButton";
             this.obarviDropDownButton.Text = "Obarvit";
-            // 
             // modráToolStripMenuItem
-            // 
             this.modráToolStripMenuItem.Name = "modráToolStripMenuItem";
             this.modráToolStripMenuItem.Tag = "M";
             this.modráToolStripMenuItem.Text = "Modrá";
             this.modráToolStripMenuItem.Click += new System.EventHandler(this.modraMenuItem_Click);
-            // 
             // žlutáToolStripMenuItem1
-            // 
             this.žlutáToolStripMenuItem1.Name = "žlutáToolStripMenuItem1";
             this.žlutáToolStripMenuItem1.Tag = "Ž";
             this.žlutáToolStripMenuItem1.Text = "Žlutá";
             this.žlutáToolStripMenuItem1.Click += new System.EventHandler(this.modraMenuItem_Click);
-            // 
             // zelenáToolStripMenuItem
-            // 
             this.zelenáToolStripMenuItem.Name = "zelenáToolStripMenuItem";
             this.zelenáToolStripMenuItem.Tag = "Z";
             this.zelenáToolStripMenuItem.Text = "Zelená";
             this.zelenáToolStripMenuItem.Click += new System.EventHandler(this.modraMenuItem_Click);
-            // 
             // oranžováToolStripMenuItem
-            // 
             this.oranžováToolStripMenuItem.Name = "oranžováToolStripMenuItem";
             this.oranžováToolStripMenuItem.Tag = "O";
             this.oranžováToolStripMenuItem.Text = "Oranžová";
             this.oranžováToolStripMenuItem.Click += new System.EventHandler(this.modraMenuItem_Click);
-            // 
             // bezBarvytoolStripMenuItem
-            // 
             this.bezBarvytoolStripMenuItem.Name = "bezBarvytoolStripMenuItem";
             this.bezBarvytoolStripMenuItem.Tag = "";
             this.bezBarvytoolStripMenuItem.Text = "Bez barvy";
             this.bezBarvytoolStripMenuItem.Click += new System.EventHandler(this.modraMenuItem_Click);
-            // 
             // detailFakturyTabPage
-            // 
             this.detailFakturyTabPage.Controls.Add(this.splitContainer1);
             this.detailFakturyTabPage.Controls.Add(this.toolStrip3);
             this.detailFakturyTabPage.Location = new System.Drawing.Point(4, 22);
@@ -1167,29 +1019,22 @@ namespace Faktura2016
             this.detailFakturyTabPage.Padding = new System.Windows.Forms.Padding(3);
             this.detailFakturyTabPage.Size = new System.Drawing.Size(1000, 681);
             this.detailFakturyTabPage.Text = "Doklad";
+            this.detailFakturyTabPage.Enter += new System.EventHandler(this.tabPage1_Enter);
             this.detailFakturyTabPage.Leave += new System.EventHandler(this.detailFakturyTabPage_Leave);
-            // 
             // splitContainer1
-            // 
             this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitContainer1.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
             this.splitContainer1.Location = new System.Drawing.Point(3, 28);
             this.splitContainer1.Name = "splitContainer1";
             this.splitContainer1.Orientation = System.Windows.Forms.Orientation.Horizontal;
-            // 
             // splitContainer1.Panel1
-            // 
             this.splitContainer1.Panel1.Controls.Add(this.odberatelGroupBox);
-            // 
             // splitContainer1.Panel2
-            // 
             this.splitContainer1.Panel2.Controls.Add(this.radekDataGridView);
             this.splitContainer1.Panel2.Controls.Add(this.statusStrip4);
             this.splitContainer1.Size = new System.Drawing.Size(994, 650);
             this.splitContainer1.SplitterDistance = 342;
-            // 
             // odberatelGroupBox
-            // 
             this.odberatelGroupBox.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.odberatelGroupBox.Controls.Add(this.doklad2Label);
@@ -1232,65 +1077,49 @@ namespace Faktura2016
             this.odberatelGroupBox.Name = "odberatelGroupBox";
             this.odberatelGroupBox.Size = new System.Drawing.Size(988, 346);
             this.odberatelGroupBox.Text = "Doklad";
-            // 
             // doklad2Label
-            // 
             this.doklad2Label.AutoSize = true;
             this.doklad2Label.Location = new System.Drawing.Point(8, 19);
             this.doklad2Label.Name = "doklad2Label";
             this.doklad2Label.Text = "Faktura číslo:";
-            // 
             // dokladLabel
-            // 
             this.dokladLabel.AutoSize = true;
             this.dokladLabel.Location = new System.Drawing.Point(8, 19);
             this.dokladLabel.Name = "dokladLabel";
             this.dokladLabel.Text = "Zálohová faktura číslo:";
-            // 
             // dokladTextBox
-            // 
+            this.dokladTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.dokladTextBox_Validating);
             this.dokladTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dokladBindingSource, "Doklad", true));
             this.dokladTextBox.Location = new System.Drawing.Point(165, 16);
             this.dokladTextBox.Name = "dokladTextBox";
             this.dokladTextBox.Size = new System.Drawing.Size(105, 20);
             this.dokladTextBox.Validated += new System.EventHandler(this.dokladTextBox_Validated);
-            this.dokladTextBox.Validating += new System.ComponentModel.CancelEventHandler(this.dokladTextBox_Validating);
-            // 
             // dobropisCheckBox
-            // 
             this.dobropisCheckBox.AutoSize = true;
             this.dobropisCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.dokladBindingSource, "Dobropis", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dobropisCheckBox.Enabled = false;
             this.dobropisCheckBox.Location = new System.Drawing.Point(282, 18);
             this.dobropisCheckBox.Name = "dobropisCheckBox";
             this.dobropisCheckBox.Text = "Dobropis";
-            // 
             // dobropisButton
-            // 
             this.dobropisButton.Location = new System.Drawing.Point(362, 14);
             this.dobropisButton.Name = "dobropisButton";
             this.dobropisButton.Size = new System.Drawing.Size(130, 23);
             this.dobropisButton.Text = "Faktura / dobropis";
             this.dobropisButton.Click += new System.EventHandler(this.dobropisButton_Click);
-            // 
             // zalohaDanovyDoklad2CheckBox
-            // 
             this.zalohaDanovyDoklad2CheckBox.AutoSize = true;
             this.zalohaDanovyDoklad2CheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.dokladBindingSource, "ZalohaDanovyDoklad", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.zalohaDanovyDoklad2CheckBox.Location = new System.Drawing.Point(505, 18);
             this.zalohaDanovyDoklad2CheckBox.Name = "zalohaDanovyDoklad2CheckBox";
             this.zalohaDanovyDoklad2CheckBox.Text = "Daňový doklad při úhradě";
-            // 
             // groupBox6
-            // 
             this.groupBox6.Controls.Add(this.celkemLabel);
             this.groupBox6.Location = new System.Drawing.Point(790, 8);
             this.groupBox6.Name = "groupBox6";
             this.groupBox6.Size = new System.Drawing.Size(190, 48);
             this.groupBox6.Text = "Celkem";
-            // 
             // celkemLabel
-            // 
             this.celkemLabel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.celkemLabel.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
             this.celkemLabel.Location = new System.Drawing.Point(3, 16);
@@ -1298,76 +1127,56 @@ namespace Faktura2016
             this.celkemLabel.Size = new System.Drawing.Size(184, 29);
             this.celkemLabel.Text = "0,00";
             this.celkemLabel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            // 
             // datumVLabel
-            // 
             datumVLabel.AutoSize = true;
             datumVLabel.Location = new System.Drawing.Point(8, 47);
             datumVLabel.Name = "datumVLabel";
             datumVLabel.Text = "Vystaveno:";
-            // 
             // datumVDateTimePicker
-            // 
             this.datumVDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.dokladBindingSource, "DatumV", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.datumVDateTimePicker.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.datumVDateTimePicker.Location = new System.Drawing.Point(75, 44);
             this.datumVDateTimePicker.Name = "datumVDateTimePicker";
             this.datumVDateTimePicker.Size = new System.Drawing.Size(95, 20);
-            // 
             // datumDLabel
-            // 
             this.datumDLabel.AutoSize = true;
             this.datumDLabel.Location = new System.Drawing.Point(180, 47);
             this.datumDLabel.Name = "datumDLabel";
             this.datumDLabel.Text = "DUZP:";
-            // 
             // datumDDateTimePicker
-            // 
             this.datumDDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.dokladBindingSource, "DatumD", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.datumDDateTimePicker.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.datumDDateTimePicker.Location = new System.Drawing.Point(220, 44);
             this.datumDDateTimePicker.Name = "datumDDateTimePicker";
             this.datumDDateTimePicker.Size = new System.Drawing.Size(95, 20);
-            // 
             // datumSLabel
-            // 
             datumSLabel.AutoSize = true;
             datumSLabel.Location = new System.Drawing.Point(325, 47);
             datumSLabel.Name = "datumSLabel";
             datumSLabel.Text = "Splatnost:";
-            // 
             // datumSDateTimePicker
-            // 
             this.datumSDateTimePicker.DataBindings.Add(new System.Windows.Forms.Binding("Value", this.dokladBindingSource, "DatumS", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.datumSDateTimePicker.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.datumSDateTimePicker.Location = new System.Drawing.Point(385, 44);
             this.datumSDateTimePicker.Name = "datumSDateTimePicker";
             this.datumSDateTimePicker.Size = new System.Drawing.Size(95, 20);
-            // 
             // objednavkaLabel
-            // 
             objednavkaLabel.AutoSize = true;
             objednavkaLabel.Location = new System.Drawing.Point(490, 47);
             objednavkaLabel.Name = "objednavkaLabel";
             objednavkaLabel.Text = "Objednávka:";
-            // 
             // objednavkaTextBox
-            // 
             this.objednavkaTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dokladBindingSource, "Objednavka", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.objednavkaTextBox.Location = new System.Drawing.Point(575, 44);
             this.objednavkaTextBox.Name = "objednavkaTextBox";
             this.objednavkaTextBox.Size = new System.Drawing.Size(205, 20);
-            // 
             // tabControl2
-            // 
             this.tabControl2.Controls.Add(this.tabPage6);
             this.tabControl2.Controls.Add(this.tabPage7);
             this.tabControl2.Location = new System.Drawing.Point(8, 72);
             this.tabControl2.Name = "tabControl2";
             this.tabControl2.Size = new System.Drawing.Size(470, 188);
-            // 
             // tabPage6
-            // 
             this.tabPage6.Controls.Add(dokladICOLabel);
             this.tabPage6.Controls.Add(this.dokladICOTextBox);
             this.tabPage6.Controls.Add(firmaNazevLabel);
@@ -1390,129 +1199,93 @@ namespace Faktura2016
             this.tabPage6.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage6.Size = new System.Drawing.Size(462, 162);
             this.tabPage6.Text = "Odběratel";
-            // 
             // dokladICOLabel
-            // 
             dokladICOLabel.AutoSize = true;
             dokladICOLabel.Location = new System.Drawing.Point(6, 9);
             dokladICOLabel.Name = "dokladICOLabel";
             dokladICOLabel.Text = "Hledat / IČO:";
-            // 
             // dokladICOTextBox
-            // 
             this.dokladICOTextBox.Location = new System.Drawing.Point(90, 6);
             this.dokladICOTextBox.Name = "dokladICOTextBox";
             this.dokladICOTextBox.Size = new System.Drawing.Size(365, 20);
             this.dokladICOTextBox.Validated += new System.EventHandler(this.dokladICOTextBox_Validated);
-            // 
             // firmaNazevLabel
-            // 
             firmaNazevLabel.AutoSize = true;
             firmaNazevLabel.Location = new System.Drawing.Point(6, 35);
             firmaNazevLabel.Name = "firmaNazevLabel";
             firmaNazevLabel.Text = "Název:";
-            // 
             // firmaNazevTextBox
-            // 
             this.firmaNazevTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dokladBindingSource, "FirmaNazev", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.firmaNazevTextBox.Location = new System.Drawing.Point(90, 32);
             this.firmaNazevTextBox.Name = "firmaNazevTextBox";
             this.firmaNazevTextBox.Size = new System.Drawing.Size(365, 20);
-            // 
             // iCOLabel1
-            // 
             iCOLabel1.AutoSize = true;
             iCOLabel1.Location = new System.Drawing.Point(6, 61);
             iCOLabel1.Name = "iCOLabel1";
             iCOLabel1.Text = "IČO:";
-            // 
             // iCOTextBox1
-            // 
             this.iCOTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dokladBindingSource, "ICO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iCOTextBox1.Location = new System.Drawing.Point(90, 58);
             this.iCOTextBox1.Name = "iCOTextBox1";
             this.iCOTextBox1.Size = new System.Drawing.Size(110, 20);
-            // 
             // dICLabel1
-            // 
             this.dICLabel1.AutoSize = true;
             this.dICLabel1.Location = new System.Drawing.Point(215, 61);
             this.dICLabel1.Name = "dICLabel1";
             this.dICLabel1.Text = "DIČ:";
             this.dICLabel1.Click += new System.EventHandler(this.dICLabel1_Click);
-            // 
             // dICTextBox1
-            // 
             this.dICTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dokladBindingSource, "DIC", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dICTextBox1.Location = new System.Drawing.Point(250, 58);
             this.dICTextBox1.Name = "dICTextBox1";
             this.dICTextBox1.Size = new System.Drawing.Size(120, 20);
-            // 
             // firmaUliceLabel1
-            // 
             firmaUliceLabel1.AutoSize = true;
             firmaUliceLabel1.Location = new System.Drawing.Point(6, 87);
             firmaUliceLabel1.Name = "firmaUliceLabel1";
             firmaUliceLabel1.Text = "Ulice:";
-            // 
             // firmaUliceTextBox1
-            // 
             this.firmaUliceTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dokladBindingSource, "FirmaUlice", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.firmaUliceTextBox1.Location = new System.Drawing.Point(90, 84);
             this.firmaUliceTextBox1.Name = "firmaUliceTextBox1";
             this.firmaUliceTextBox1.Size = new System.Drawing.Size(365, 20);
-            // 
             // firmaPSCLabel1
-            // 
             firmaPSCLabel1.AutoSize = true;
             firmaPSCLabel1.Location = new System.Drawing.Point(6, 113);
             firmaPSCLabel1.Name = "firmaPSCLabel1";
             firmaPSCLabel1.Text = "PSČ, obec:";
-            // 
             // firmaPSCTextBox1
-            // 
             this.firmaPSCTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dokladBindingSource, "FirmaPSC", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.firmaPSCTextBox1.Location = new System.Drawing.Point(90, 110);
             this.firmaPSCTextBox1.Name = "firmaPSCTextBox1";
             this.firmaPSCTextBox1.Size = new System.Drawing.Size(60, 20);
-            // 
             // firmaObecTextBox1
-            // 
             this.firmaObecTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dokladBindingSource, "FirmaObec", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.firmaObecTextBox1.Location = new System.Drawing.Point(155, 110);
             this.firmaObecTextBox1.Name = "firmaObecTextBox1";
             this.firmaObecTextBox1.Size = new System.Drawing.Size(300, 20);
-            // 
             // firmaStatLabel1
-            // 
             firmaStatLabel1.AutoSize = true;
             firmaStatLabel1.Location = new System.Drawing.Point(6, 139);
             firmaStatLabel1.Name = "firmaStatLabel1";
             firmaStatLabel1.Text = "Stát:";
-            // 
             // firmaStatTextBox1
-            // 
             this.firmaStatTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dokladBindingSource, "FirmaStat", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.firmaStatTextBox1.Location = new System.Drawing.Point(90, 136);
             this.firmaStatTextBox1.Name = "firmaStatTextBox1";
             this.firmaStatTextBox1.Size = new System.Drawing.Size(110, 20);
-            // 
             // firmaOsobaLabel1
-            // 
             firmaOsobaLabel1.AutoSize = true;
             firmaOsobaLabel1.Location = new System.Drawing.Point(210, 139);
             firmaOsobaLabel1.Name = "firmaOsobaLabel1";
             firmaOsobaLabel1.Text = "Osoba:";
-            // 
             // firmaOsobaTextBox1
-            // 
             this.firmaOsobaTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dokladBindingSource, "FirmaOsoba", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.firmaOsobaTextBox1.Location = new System.Drawing.Point(255, 136);
             this.firmaOsobaTextBox1.Name = "firmaOsobaTextBox1";
             this.firmaOsobaTextBox1.Size = new System.Drawing.Size(200, 20);
-            // 
             // tabPage7
-            // 
             this.tabPage7.Controls.Add(provozovnaNazevLabel1);
             this.tabPage7.Controls.Add(this.provozovnaNazevTextBox1);
             this.tabPage7.Controls.Add(provozovnaUliceLabel1);
@@ -1529,93 +1302,67 @@ namespace Faktura2016
             this.tabPage7.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage7.Size = new System.Drawing.Size(462, 162);
             this.tabPage7.Text = "Provozovna";
-            // 
             // provozovnaNazevLabel1
-            // 
             provozovnaNazevLabel1.AutoSize = true;
             provozovnaNazevLabel1.Location = new System.Drawing.Point(6, 9);
             provozovnaNazevLabel1.Name = "provozovnaNazevLabel1";
             provozovnaNazevLabel1.Text = "Název:";
-            // 
             // provozovnaNazevTextBox1
-            // 
             this.provozovnaNazevTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dokladBindingSource, "ProvozovnaNazev", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.provozovnaNazevTextBox1.Location = new System.Drawing.Point(90, 6);
             this.provozovnaNazevTextBox1.Name = "provozovnaNazevTextBox1";
             this.provozovnaNazevTextBox1.Size = new System.Drawing.Size(365, 20);
-            // 
             // provozovnaUliceLabel1
-            // 
             provozovnaUliceLabel1.AutoSize = true;
             provozovnaUliceLabel1.Location = new System.Drawing.Point(6, 35);
             provozovnaUliceLabel1.Name = "provozovnaUliceLabel1";
             provozovnaUliceLabel1.Text = "Ulice:";
-            // 
             // provozovnaUliceTextBox1
-            // 
             this.provozovnaUliceTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dokladBindingSource, "ProvozovnaUlice", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.provozovnaUliceTextBox1.Location = new System.Drawing.Point(90, 32);
             this.provozovnaUliceTextBox1.Name = "provozovnaUliceTextBox1";
             this.provozovnaUliceTextBox1.Size = new System.Drawing.Size(365, 20);
-            // 
             // provozovnaPSCLabel1
-            // 
             provozovnaPSCLabel1.AutoSize = true;
             provozovnaPSCLabel1.Location = new System.Drawing.Point(6, 61);
             provozovnaPSCLabel1.Name = "provozovnaPSCLabel1";
             provozovnaPSCLabel1.Text = "PSČ, obec:";
-            // 
             // provozovnaPSCTextBox1
-            // 
             this.provozovnaPSCTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dokladBindingSource, "ProvozovnaPSC", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.provozovnaPSCTextBox1.Location = new System.Drawing.Point(90, 58);
             this.provozovnaPSCTextBox1.Name = "provozovnaPSCTextBox1";
             this.provozovnaPSCTextBox1.Size = new System.Drawing.Size(60, 20);
-            // 
             // provozovnaObecTextBox1
-            // 
             this.provozovnaObecTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dokladBindingSource, "ProvozovnaObec", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.provozovnaObecTextBox1.Location = new System.Drawing.Point(155, 58);
             this.provozovnaObecTextBox1.Name = "provozovnaObecTextBox1";
             this.provozovnaObecTextBox1.Size = new System.Drawing.Size(300, 20);
-            // 
             // provozovnaStatLabel1
-            // 
             provozovnaStatLabel1.AutoSize = true;
             provozovnaStatLabel1.Location = new System.Drawing.Point(6, 87);
             provozovnaStatLabel1.Name = "provozovnaStatLabel1";
             provozovnaStatLabel1.Text = "Stát:";
-            // 
             // provozovnaStatTextBox1
-            // 
             this.provozovnaStatTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dokladBindingSource, "ProvozovnaStat", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.provozovnaStatTextBox1.Location = new System.Drawing.Point(90, 84);
             this.provozovnaStatTextBox1.Name = "provozovnaStatTextBox1";
             this.provozovnaStatTextBox1.Size = new System.Drawing.Size(110, 20);
-            // 
             // provozovnaOsobaLabel1
-            // 
             provozovnaOsobaLabel1.AutoSize = true;
             provozovnaOsobaLabel1.Location = new System.Drawing.Point(210, 87);
             provozovnaOsobaLabel1.Name = "provozovnaOsobaLabel1";
             provozovnaOsobaLabel1.Text = "Osoba:";
-            // 
             // provozovnaOsobaTextBox1
-            // 
             this.provozovnaOsobaTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dokladBindingSource, "ProvozovnaOsoba", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.provozovnaOsobaTextBox1.Location = new System.Drawing.Point(255, 84);
             this.provozovnaOsobaTextBox1.Name = "provozovnaOsobaTextBox1";
             this.provozovnaOsobaTextBox1.Size = new System.Drawing.Size(200, 20);
-            // 
             // uhradaLabel
-            // 
             uhradaLabel.AutoSize = true;
             uhradaLabel.Location = new System.Drawing.Point(490, 77);
             uhradaLabel.Name = "uhradaLabel";
             uhradaLabel.Text = "Úhrada:";
-            // 
             // uhradaComboBox
-            // 
             this.uhradaComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dokladBindingSource, "Uhrada", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.uhradaComboBox.Items.AddRange(new object[] {
             "Převodem",
@@ -1627,16 +1374,12 @@ namespace Faktura2016
             this.uhradaComboBox.Location = new System.Drawing.Point(560, 74);
             this.uhradaComboBox.Name = "uhradaComboBox";
             this.uhradaComboBox.Size = new System.Drawing.Size(140, 21);
-            // 
             // dopravaLabel
-            // 
             dopravaLabel.AutoSize = true;
             dopravaLabel.Location = new System.Drawing.Point(710, 77);
             dopravaLabel.Name = "dopravaLabel";
             dopravaLabel.Text = "Doprava:";
-            // 
             // dopravaComboBox
-            // 
             this.dopravaComboBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dokladBindingSource, "Doprava", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dopravaComboBox.Items.AddRange(new object[] {
             "Osobní odběr",
@@ -1645,16 +1388,12 @@ namespace Faktura2016
             this.dopravaComboBox.Location = new System.Drawing.Point(765, 74);
             this.dopravaComboBox.Name = "dopravaComboBox";
             this.dopravaComboBox.Size = new System.Drawing.Size(215, 21);
-            // 
             // ucetCLabel
-            // 
             ucetCLabel.AutoSize = true;
             ucetCLabel.Location = new System.Drawing.Point(490, 104);
             ucetCLabel.Name = "ucetCLabel";
             ucetCLabel.Text = "Účet:";
-            // 
             // ucetCComboBox
-            // 
             this.ucetCComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.dokladBindingSource, "UcetC", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.ucetCComboBox.DataSource = this.bankaBindingSource1;
             this.ucetCComboBox.DisplayMember = "Ucet";
@@ -1663,102 +1402,74 @@ namespace Faktura2016
             this.ucetCComboBox.Name = "ucetCComboBox";
             this.ucetCComboBox.Size = new System.Drawing.Size(220, 21);
             this.ucetCComboBox.ValueMember = "UcetCislo";
-            // 
             // zaokrouhlitCheckBox
-            // 
             this.zaokrouhlitCheckBox.AutoSize = true;
             this.zaokrouhlitCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.dokladBindingSource, "Zaokrouhlit", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.zaokrouhlitCheckBox.Location = new System.Drawing.Point(790, 103);
             this.zaokrouhlitCheckBox.Name = "zaokrouhlitCheckBox";
             this.zaokrouhlitCheckBox.Text = "Zaokrouhlit";
             this.zaokrouhlitCheckBox.CheckedChanged += new System.EventHandler(this.zaokrouhlitCheckBox_CheckedChanged);
-            // 
             // ciziMenaLabel
-            // 
             ciziMenaLabel.AutoSize = true;
             ciziMenaLabel.Location = new System.Drawing.Point(490, 131);
             ciziMenaLabel.Name = "ciziMenaLabel";
             ciziMenaLabel.Text = "Měna:";
-            // 
             // ciziMenaTextBox
-            // 
             this.ciziMenaTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dokladBindingSource, "CiziMena", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.ciziMenaTextBox.Location = new System.Drawing.Point(560, 128);
             this.ciziMenaTextBox.Name = "ciziMenaTextBox";
             this.ciziMenaTextBox.Size = new System.Drawing.Size(50, 20);
-            // 
             // kurzLabel
-            // 
             kurzLabel.AutoSize = true;
             kurzLabel.Location = new System.Drawing.Point(620, 131);
             kurzLabel.Name = "kurzLabel";
             kurzLabel.Text = "Kurz:";
-            // 
             // kurzTextBox
-            // 
             this.kurzTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dokladBindingSource, "Kurz", true));
             this.kurzTextBox.Location = new System.Drawing.Point(655, 128);
             this.kurzTextBox.Name = "kurzTextBox";
             this.kurzTextBox.Size = new System.Drawing.Size(70, 20);
-            // 
             // mnozstviMenyLabel
-            // 
             mnozstviMenyLabel.AutoSize = true;
             mnozstviMenyLabel.Location = new System.Drawing.Point(735, 131);
             mnozstviMenyLabel.Name = "mnozstviMenyLabel";
             mnozstviMenyLabel.Text = "Množství měny:";
-            // 
             // mnozstviMenyTextBox
-            // 
             this.mnozstviMenyTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dokladBindingSource, "MnozstviMeny", true));
             this.mnozstviMenyTextBox.Location = new System.Drawing.Point(825, 128);
             this.mnozstviMenyTextBox.Name = "mnozstviMenyTextBox";
             this.mnozstviMenyTextBox.Size = new System.Drawing.Size(60, 20);
-            // 
             // emailLabel1
-            // 
             emailLabel1.AutoSize = true;
             emailLabel1.Location = new System.Drawing.Point(490, 158);
             emailLabel1.Name = "emailLabel1";
             emailLabel1.Text = "E-mail:";
-            // 
             // emailTextBox1
-            // 
             this.emailTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dokladBindingSource, "Email", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.emailTextBox1.Location = new System.Drawing.Point(560, 155);
             this.emailTextBox1.Name = "emailTextBox1";
             this.emailTextBox1.Size = new System.Drawing.Size(200, 20);
-            // 
             // telefonLabel1
-            // 
             telefonLabel1.AutoSize = true;
             telefonLabel1.Location = new System.Drawing.Point(770, 158);
             telefonLabel1.Name = "telefonLabel1";
             telefonLabel1.Text = "Telefon:";
-            // 
             // telefonTextBox1
-            // 
             this.telefonTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dokladBindingSource, "Telefon", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.telefonTextBox1.Location = new System.Drawing.Point(825, 155);
             this.telefonTextBox1.Name = "telefonTextBox1";
             this.telefonTextBox1.Size = new System.Drawing.Size(155, 20);
-            // 
             // komentarLabel
-            // 
             komentarLabel.AutoSize = true;
             komentarLabel.Location = new System.Drawing.Point(490, 185);
             komentarLabel.Name = "komentarLabel";
             komentarLabel.Text = "Komentář:";
-            // 
             // komentarTextBox
-            // 
             this.komentarTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dokladBindingSource, "Komentar", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.komentarTextBox.Location = new System.Drawing.Point(560, 182);
             this.komentarTextBox.Name = "komentarTextBox";
             this.komentarTextBox.Size = new System.Drawing.Size(420, 20);
-            // 
             // TextyTabControl
-            // 
             this.TextyTabControl.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.TextyTabControl.Controls.Add(this.tabPage8);
@@ -1766,18 +1477,14 @@ namespace Faktura2016
             this.TextyTabControl.Location = new System.Drawing.Point(8, 262);
             this.TextyTabControl.Name = "TextyTabControl";
             this.TextyTabControl.Size = new System.Drawing.Size(972, 80);
-            // 
             // tabPage8
-            // 
             this.tabPage8.Controls.Add(this.textPredTextBox);
             this.tabPage8.Location = new System.Drawing.Point(4, 22);
             this.tabPage8.Name = "tabPage8";
             this.tabPage8.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage8.Size = new System.Drawing.Size(964, 54);
             this.tabPage8.Text = "Text před položkami";
-            // 
             // textPredTextBox
-            // 
             this.textPredTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dokladBindingSource, "TextPred", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.textPredTextBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.textPredTextBox.Location = new System.Drawing.Point(3, 3);
@@ -1785,18 +1492,14 @@ namespace Faktura2016
             this.textPredTextBox.Name = "textPredTextBox";
             this.textPredTextBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.textPredTextBox.Size = new System.Drawing.Size(958, 48);
-            // 
             // tabPage9
-            // 
             this.tabPage9.Controls.Add(this.textZaTextBox);
             this.tabPage9.Location = new System.Drawing.Point(4, 22);
             this.tabPage9.Name = "tabPage9";
             this.tabPage9.Padding = new System.Windows.Forms.Padding(3);
             this.tabPage9.Size = new System.Drawing.Size(964, 54);
             this.tabPage9.Text = "Text za položkami";
-            // 
             // textZaTextBox
-            // 
             this.textZaTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.dokladBindingSource, "TextZa", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.textZaTextBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.textZaTextBox.Location = new System.Drawing.Point(3, 3);
@@ -1804,9 +1507,7 @@ namespace Faktura2016
             this.textZaTextBox.Name = "textZaTextBox";
             this.textZaTextBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.textZaTextBox.Size = new System.Drawing.Size(958, 48);
-            // 
             // radekDataGridView
-            // 
             this.radekDataGridView.AutoGenerateColumns = false;
             this.radekDataGridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.Poradi,
@@ -1831,31 +1532,23 @@ namespace Faktura2016
             this.radekDataGridView.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.radekDataGridView_EditingControlShowing);
             this.radekDataGridView.RowEnter += new System.Windows.Forms.DataGridViewCellEventHandler(this.radekDataGridView_RowEnter);
             this.radekDataGridView.UserDeletedRow += new System.Windows.Forms.DataGridViewRowEventHandler(this.radekDataGridView_UserDeletedRow);
-            // 
             // Poradi
-            // 
             this.Poradi.DataPropertyName = "Poradi";
             this.Poradi.HeaderText = "Poř.";
             this.Poradi.Name = "Poradi";
             this.Poradi.Width = 40;
-            // 
             // Smazat
-            // 
             this.Smazat.HeaderText = "";
             this.Smazat.Name = "Smazat";
             this.Smazat.Text = "X";
             this.Smazat.UseColumnTextForButtonValue = true;
             this.Smazat.Width = 25;
-            // 
             // Popis
-            // 
             this.Popis.DataPropertyName = "Popis";
             this.Popis.HeaderText = "Popis";
             this.Popis.Name = "Popis";
             this.Popis.Width = 400;
-            // 
             // CenaMJ
-            // 
             this.CenaMJ.DataPropertyName = "CenaMJ";
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle4.Format = "N2";
@@ -1863,30 +1556,22 @@ namespace Faktura2016
             this.CenaMJ.HeaderText = "Cena/MJ";
             this.CenaMJ.Name = "CenaMJ";
             this.CenaMJ.Width = 90;
-            // 
             // Mnozstvi
-            // 
             this.Mnozstvi.DataPropertyName = "Mnozstvi";
             this.Mnozstvi.HeaderText = "Množství";
             this.Mnozstvi.Name = "Mnozstvi";
             this.Mnozstvi.Width = 70;
-            // 
             // dataGridViewTextBoxColumn3
-            // 
             this.dataGridViewTextBoxColumn3.DataPropertyName = "MJ";
             this.dataGridViewTextBoxColumn3.HeaderText = "MJ";
             this.dataGridViewTextBoxColumn3.Name = "dataGridViewTextBoxColumn3";
             this.dataGridViewTextBoxColumn3.Width = 45;
-            // 
             // DPHSloupec
-            // 
             this.DPHSloupec.DataPropertyName = "DPH";
             this.DPHSloupec.HeaderText = "DPH %";
             this.DPHSloupec.Name = "DPHSloupec";
             this.DPHSloupec.Width = 50;
-            // 
             // CenaSloupec
-            // 
             this.CenaSloupec.DataPropertyName = "TC";
             this.CenaSloupec.DataSource = this.cenyBindingSource;
             this.CenaSloupec.DisplayMember = "Nazev";
@@ -1894,9 +1579,7 @@ namespace Faktura2016
             this.CenaSloupec.Name = "CenaSloupec";
             this.CenaSloupec.ValueMember = "TC";
             this.CenaSloupec.Width = 90;
-            // 
             // CelkemSDPH
-            // 
             this.CelkemSDPH.DataPropertyName = "CelkemSDPH";
             dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             dataGridViewCellStyle5.Format = "N2";
@@ -1904,20 +1587,14 @@ namespace Faktura2016
             this.CelkemSDPH.HeaderText = "Celkem";
             this.CelkemSDPH.Name = "CelkemSDPH";
             this.CelkemSDPH.ReadOnly = true;
-            // 
             // statusStrip4
-            // 
             this.statusStrip4.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.pocitadloRadkyLabel});
             this.statusStrip4.Name = "statusStrip4";
-            // 
             // pocitadloRadkyLabel
-            // 
             this.pocitadloRadkyLabel.Name = "pocitadloRadkyLabel";
             this.pocitadloRadkyLabel.Text = "-";
-            // 
             // toolStrip3
-            // 
             this.toolStrip3.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.novaFakturaDetailButton,
             this.novaFakturaZalohovaDetailButton,
@@ -1927,49 +1604,33 @@ namespace Faktura2016
             this.smazatDokladDetailButton,
             this.zavritBezUlozeniDokladButton});
             this.toolStrip3.Name = "toolStrip3";
-            // 
             // novaFakturaDetailButton
-            // 
             this.novaFakturaDetailButton.Name = "novaFakturaDetailButton";
             this.novaFakturaDetailButton.Tag = "0";
             this.novaFakturaDetailButton.Text = "Nová faktura";
             this.novaFakturaDetailButton.Click += new System.EventHandler(this.novaFakturaButton_Click);
-            // 
             // novaFakturaZalohovaDetailButton
-            // 
             this.novaFakturaZalohovaDetailButton.Name = "novaFakturaZalohovaDetailButton";
             this.novaFakturaZalohovaDetailButton.Tag = "1";
             this.novaFakturaZalohovaDetailButton.Text = "Nová zálohová faktura";
             this.novaFakturaZalohovaDetailButton.Click += new System.EventHandler(this.novaFakturaButton_Click);
-            // 
             // toolStripSeparator4
-            // 
             this.toolStripSeparator4.Name = "toolStripSeparator4";
-            // 
             // tiskDetailButton
-            // 
             this.tiskDetailButton.Name = "tiskDetailButton";
             this.tiskDetailButton.Text = "Tisk";
             this.tiskDetailButton.Click += new System.EventHandler(this.tiskDetailButton_Click);
-            // 
             // toolStripSeparator5
-            // 
             this.toolStripSeparator5.Name = "toolStripSeparator5";
-            // 
             // smazatDokladDetailButton
-            // 
             this.smazatDokladDetailButton.Name = "smazatDokladDetailButton";
             this.smazatDokladDetailButton.Text = "Smazat";
             this.smazatDokladDetailButton.Click += new System.EventHandler(this.smazatDokladDetailButton_Click);
-            // 
             // zavritBezUlozeniDokladButton
-            // 
             this.zavritBezUlozeniDokladButton.Name = "zavritBezUlozeniDokladButton";
             this.zavritBezUlozeniDokladButton.Text = "Zavřít bez uložení";
             this.zavritBezUlozeniDokladButton.Click += new System.EventHandler(this.zavritBezUlozeniDokladButton_Click);
-            // 
             // prehledContextMenuStrip
-            // 
             this.prehledContextMenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tiskPrehledMenuItem,
             this.soucetMenuItem,
@@ -1979,39 +1640,27 @@ namespace Faktura2016
             this.prehledContextMenuStrip.Name = "prehledContextMenuStrip";
             this.prehledContextMenuStrip.Size = new System.Drawing.Size(181, 114);
             this.prehledContextMenuStrip.Opening += new System.ComponentModel.CancelEventHandler(this.prehledContextMenuStrip_Opening);
-            // 
             // tiskPrehledMenuItem
-            // 
             this.tiskPrehledMenuItem.Name = "tiskPrehledMenuItem";
             this.tiskPrehledMenuItem.Text = "Tisk";
             this.tiskPrehledMenuItem.Click += new System.EventHandler(this.tiskPrehledMenuItem_Click);
-            // 
             // soucetMenuItem
-            // 
             this.soucetMenuItem.Name = "soucetMenuItem";
             this.soucetMenuItem.Text = "Součet sloupce";
             this.soucetMenuItem.Click += new System.EventHandler(this.soucetMenuItem_Click);
-            // 
             // hledatToolStripMenuItem
-            // 
             this.hledatToolStripMenuItem.Name = "hledatToolStripMenuItem";
             this.hledatToolStripMenuItem.Text = "Hledat";
             this.hledatToolStripMenuItem.Click += new System.EventHandler(this.hledatToolStripMenuItem_Click);
-            // 
             // CZ1FormulareMenuItem
-            // 
             this.CZ1FormulareMenuItem.Name = "CZ1FormulareMenuItem";
             this.CZ1FormulareMenuItem.Text = "České formuláře";
             this.CZ1FormulareMenuItem.Click += new System.EventHandler(this.CZFormulareMenuItem_Click);
-            // 
             // US1FormulareMenuItem
-            // 
             this.US1FormulareMenuItem.Name = "US1FormulareMenuItem";
             this.US1FormulareMenuItem.Text = "Anglické formuláře";
             this.US1FormulareMenuItem.Click += new System.EventHandler(this.USFormulareMenuItem_Click);
-            // 
             // detailContextMenuStrip
-            // 
             this.detailContextMenuStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.tiskDetailMenuItem,
             this.CZFormulareMenuItem,
@@ -2021,57 +1670,39 @@ namespace Faktura2016
             this.detailContextMenuStrip.Name = "detailContextMenuStrip";
             this.detailContextMenuStrip.Size = new System.Drawing.Size(181, 114);
             this.detailContextMenuStrip.Opening += new System.ComponentModel.CancelEventHandler(this.detailContextMenuStrip_Opening);
-            // 
             // tiskDetailMenuItem
-            // 
             this.tiskDetailMenuItem.Name = "tiskDetailMenuItem";
             this.tiskDetailMenuItem.Text = "Tisk";
             this.tiskDetailMenuItem.Click += new System.EventHandler(this.tiskDetailButton_Click);
-            // 
             // CZFormulareMenuItem
-            // 
             this.CZFormulareMenuItem.Name = "CZFormulareMenuItem";
             this.CZFormulareMenuItem.Text = "České formuláře";
             this.CZFormulareMenuItem.Click += new System.EventHandler(this.CZFormulareMenuItem_Click);
-            // 
             // USFormulareMenuItem
-            // 
             this.USFormulareMenuItem.Name = "USFormulareMenuItem";
             this.USFormulareMenuItem.Text = "Anglické formuláře";
             this.USFormulareMenuItem.Click += new System.EventHandler(this.USFormulareMenuItem_Click);
-            // 
             // exportPoložekToolStripMenuItem
-            // 
             this.exportPoložekToolStripMenuItem.Name = "exportPoložekToolStripMenuItem";
             this.exportPoložekToolStripMenuItem.Text = "Export položek";
             this.exportPoložekToolStripMenuItem.Click += new System.EventHandler(this.exportPoložekToolStripMenuItem_Click);
-            // 
             // importPolozekMenuItem
-            // 
             this.importPolozekMenuItem.Name = "importPolozekMenuItem";
             this.importPolozekMenuItem.Text = "Import položek";
             this.importPolozekMenuItem.Click += new System.EventHandler(this.importPolozekMenuItem_Click);
-            // 
             // statusStrip5
-            // 
             this.statusStrip5.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.licenceDoStatusLabel});
             this.statusStrip5.Name = "statusStrip5";
-            // 
             // licenceDoStatusLabel
-            // 
             this.licenceDoStatusLabel.Name = "licenceDoStatusLabel";
-            //
             // adresarTabPage
-            //
             this.adresarTabPage.Controls.Add(this.splitContainer2);
             this.adresarTabPage.Name = "adresarTabPage";
             this.adresarTabPage.Text = "Adresář";
             this.adresarTabPage.Enter += new System.EventHandler(this.adresarTabPage_Enter);
             this.adresarTabPage.Leave += new System.EventHandler(this.adresarTabPage_Leave);
-            //
             // splitContainer2
-            //
             this.splitContainer2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitContainer2.FixedPanel = System.Windows.Forms.FixedPanel.Panel2;
             this.splitContainer2.Name = "splitContainer2";
@@ -2085,9 +1716,7 @@ namespace Faktura2016
             this.splitContainer2.Panel2.Controls.Add(this.groupBox4);
             this.splitContainer2.Size = new System.Drawing.Size(1000, 677);
             this.splitContainer2.SplitterDistance = 363;
-            //
             // adresarDataGridView
-            //
             this.adresarDataGridView.AllowUserToOrderColumns = true;
             this.adresarDataGridView.AutoGenerateColumns = false;
             this.adresarDataGridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
@@ -2119,128 +1748,92 @@ namespace Faktura2016
             this.adresarDataGridView.ColumnWidthChanged += new System.Windows.Forms.DataGridViewColumnEventHandler(this.adresarDataGridView_ColumnWidthChanged);
             this.adresarDataGridView.DefaultValuesNeeded += new System.Windows.Forms.DataGridViewRowEventHandler(this.adresarDataGridView_DefaultValuesNeeded);
             this.adresarDataGridView.Leave += new System.EventHandler(this.adresarDataGridView_Leave);
-            //
             // dataGridViewTextBoxColumn22
-            //
             this.dataGridViewTextBoxColumn22.DataPropertyName = "FirmaNazev";
             this.dataGridViewTextBoxColumn22.HeaderText = "Firma";
             this.dataGridViewTextBoxColumn22.Name = "dataGridViewTextBoxColumn22";
             this.dataGridViewTextBoxColumn22.Width = 200;
-            //
             // dataGridViewTextBoxColumn34
-            //
             this.dataGridViewTextBoxColumn34.DataPropertyName = "FirmaOsoba";
             this.dataGridViewTextBoxColumn34.HeaderText = "Osoba";
             this.dataGridViewTextBoxColumn34.Name = "dataGridViewTextBoxColumn34";
             this.dataGridViewTextBoxColumn34.Width = 120;
-            //
             // dataGridViewTextBoxColumn24
-            //
             this.dataGridViewTextBoxColumn24.DataPropertyName = "ICO";
             this.dataGridViewTextBoxColumn24.HeaderText = "IČO";
             this.dataGridViewTextBoxColumn24.Name = "dataGridViewTextBoxColumn24";
             this.dataGridViewTextBoxColumn24.Width = 80;
-            //
             // dataGridViewTextBoxColumn25
-            //
             this.dataGridViewTextBoxColumn25.DataPropertyName = "DIC";
             this.dataGridViewTextBoxColumn25.HeaderText = "DIČ";
             this.dataGridViewTextBoxColumn25.Name = "dataGridViewTextBoxColumn25";
             this.dataGridViewTextBoxColumn25.Width = 100;
-            //
             // dataGridViewTextBoxColumn26
-            //
             this.dataGridViewTextBoxColumn26.DataPropertyName = "FirmaUlice";
             this.dataGridViewTextBoxColumn26.HeaderText = "Ulice";
             this.dataGridViewTextBoxColumn26.Name = "dataGridViewTextBoxColumn26";
             this.dataGridViewTextBoxColumn26.Width = 140;
-            //
             // dataGridViewTextBoxColumn28
-            //
             this.dataGridViewTextBoxColumn28.DataPropertyName = "FirmaObec";
             this.dataGridViewTextBoxColumn28.HeaderText = "Obec";
             this.dataGridViewTextBoxColumn28.Name = "dataGridViewTextBoxColumn28";
             this.dataGridViewTextBoxColumn28.Width = 120;
-            //
             // dataGridViewTextBoxColumn30
-            //
             this.dataGridViewTextBoxColumn30.DataPropertyName = "FirmaPSC";
             this.dataGridViewTextBoxColumn30.HeaderText = "PSČ";
             this.dataGridViewTextBoxColumn30.Name = "dataGridViewTextBoxColumn30";
             this.dataGridViewTextBoxColumn30.Width = 60;
-            //
             // dataGridViewTextBoxColumn32
-            //
             this.dataGridViewTextBoxColumn32.DataPropertyName = "FirmaStat";
             this.dataGridViewTextBoxColumn32.HeaderText = "Stát";
             this.dataGridViewTextBoxColumn32.Name = "dataGridViewTextBoxColumn32";
             this.dataGridViewTextBoxColumn32.Width = 80;
-            //
             // dataGridViewTextBoxColumn23
-            //
             this.dataGridViewTextBoxColumn23.DataPropertyName = "ProvozovnaNazev";
             this.dataGridViewTextBoxColumn23.HeaderText = "Provozovna";
             this.dataGridViewTextBoxColumn23.Name = "dataGridViewTextBoxColumn23";
             this.dataGridViewTextBoxColumn23.Width = 150;
-            //
             // dataGridViewTextBoxColumn27
-            //
             this.dataGridViewTextBoxColumn27.DataPropertyName = "ProvozovnaUlice";
             this.dataGridViewTextBoxColumn27.HeaderText = "Ulice provozovny";
             this.dataGridViewTextBoxColumn27.Name = "dataGridViewTextBoxColumn27";
             this.dataGridViewTextBoxColumn27.Width = 120;
-            //
             // dataGridViewTextBoxColumn29
-            //
             this.dataGridViewTextBoxColumn29.DataPropertyName = "ProvozovnaObec";
             this.dataGridViewTextBoxColumn29.HeaderText = "Obec provozovny";
             this.dataGridViewTextBoxColumn29.Name = "dataGridViewTextBoxColumn29";
             this.dataGridViewTextBoxColumn29.Width = 110;
-            //
             // dataGridViewTextBoxColumn31
-            //
             this.dataGridViewTextBoxColumn31.DataPropertyName = "ProvozovnaPSC";
             this.dataGridViewTextBoxColumn31.HeaderText = "PSČ provozovny";
             this.dataGridViewTextBoxColumn31.Name = "dataGridViewTextBoxColumn31";
             this.dataGridViewTextBoxColumn31.Width = 60;
-            //
             // dataGridViewTextBoxColumn33
-            //
             this.dataGridViewTextBoxColumn33.DataPropertyName = "ProvozovnaStat";
             this.dataGridViewTextBoxColumn33.HeaderText = "Stát provozovny";
             this.dataGridViewTextBoxColumn33.Name = "dataGridViewTextBoxColumn33";
             this.dataGridViewTextBoxColumn33.Width = 80;
-            //
             // dataGridViewTextBoxColumn35
-            //
             this.dataGridViewTextBoxColumn35.DataPropertyName = "ProvozovnaOsoba";
             this.dataGridViewTextBoxColumn35.HeaderText = "Osoba provozovny";
             this.dataGridViewTextBoxColumn35.Name = "dataGridViewTextBoxColumn35";
             this.dataGridViewTextBoxColumn35.Width = 110;
-            //
             // dataGridViewTextBoxColumn36
-            //
             this.dataGridViewTextBoxColumn36.DataPropertyName = "Email";
             this.dataGridViewTextBoxColumn36.HeaderText = "E-mail";
             this.dataGridViewTextBoxColumn36.Name = "dataGridViewTextBoxColumn36";
             this.dataGridViewTextBoxColumn36.Width = 140;
-            //
             // dataGridViewTextBoxColumn37
-            //
             this.dataGridViewTextBoxColumn37.DataPropertyName = "Telefon";
             this.dataGridViewTextBoxColumn37.HeaderText = "Telefon";
             this.dataGridViewTextBoxColumn37.Name = "dataGridViewTextBoxColumn37";
             this.dataGridViewTextBoxColumn37.Width = 100;
-            //
             // dataGridViewTextBoxColumn38
-            //
             this.dataGridViewTextBoxColumn38.DataPropertyName = "Pozn";
             this.dataGridViewTextBoxColumn38.HeaderText = "Poznámka";
             this.dataGridViewTextBoxColumn38.Name = "dataGridViewTextBoxColumn38";
             this.dataGridViewTextBoxColumn38.Width = 150;
-            //
             // toolStrip1
-            //
             this.toolStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.PridejFirmuButton,
             this.smazatFirmuButton,
@@ -2251,83 +1844,57 @@ namespace Faktura2016
             this.toolStripSeparator2,
             this.GDPRButton});
             this.toolStrip1.Name = "toolStrip1";
-            //
             // PridejFirmuButton
-            //
             this.PridejFirmuButton.Name = "PridejFirmuButton";
             this.PridejFirmuButton.Text = "Přidat firmu";
             this.PridejFirmuButton.Click += new System.EventHandler(this.PridejFirmuButton_Click);
-            //
             // smazatFirmuButton
-            //
             this.smazatFirmuButton.Name = "smazatFirmuButton";
             this.smazatFirmuButton.Text = "Smazat firmu";
             this.smazatFirmuButton.Click += new System.EventHandler(this.smazatFirmuButton_Click);
-            //
             // toolStripSeparator1
-            //
             this.toolStripSeparator1.Name = "toolStripSeparator1";
-            //
             // toolStripLabel1
-            //
             this.toolStripLabel1.Name = "toolStripLabel1";
             this.toolStripLabel1.Text = "Hledat:";
-            //
             // HeldejFirmuTextBox
-            //
             this.HeldejFirmuTextBox.Name = "HeldejFirmuTextBox";
             this.HeldejFirmuTextBox.Size = new System.Drawing.Size(200, 25);
             this.HeldejFirmuTextBox.TextBox.MinimumSize = new System.Drawing.Size(200, 0);
             this.HeldejFirmuTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HeldejFirmuTextBox_KeyDown);
             this.HeldejFirmuTextBox.KeyUp += new System.Windows.Forms.KeyEventHandler(this.HeldejFirmuTextBox_KeyUp);
             this.HeldejFirmuTextBox.TextChanged += new System.EventHandler(this.HeldejFirmuTextBox_TextChanged);
-            //
             // vymazatHledaniFirmyButton
-            //
             this.vymazatHledaniFirmyButton.Visible = false;
             this.vymazatHledaniFirmyButton.Name = "vymazatHledaniFirmyButton";
             this.vymazatHledaniFirmyButton.Text = "Zrušit hledání";
             this.vymazatHledaniFirmyButton.Click += new System.EventHandler(this.vymazatHledaniFirmyButton_Click);
-            //
             // toolStripSeparator2
-            //
             this.toolStripSeparator2.Name = "toolStripSeparator2";
-            //
             // GDPRButton
-            //
             this.GDPRButton.Name = "GDPRButton";
             this.GDPRButton.Text = "GDPR výpis";
             this.GDPRButton.Click += new System.EventHandler(this.GDPRButton_Click);
-            //
             // poznLabel
-            //
             poznLabel.AutoSize = true;
             poznLabel.Location = new System.Drawing.Point(3, 211);
             poznLabel.Text = "Poznámka:";
-            //
             // poznTextBox
-            //
-            this.poznTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.adresarBindingSource, "Pozn", true));
+            this.poznTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.adresarBindingSource, "Pozn", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.poznTextBox.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right));
             this.poznTextBox.Location = new System.Drawing.Point(70, 208);
             this.poznTextBox.Multiline = true;
             this.poznTextBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.poznTextBox.Name = "poznTextBox";
             this.poznTextBox.Size = new System.Drawing.Size(921, 62);
-            //
             // statusStrip2
-            //
             this.statusStrip2.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.pocitadloAdresarLabel});
             this.statusStrip2.Name = "statusStrip2";
-            //
             // pocitadloAdresarLabel
-            //
             this.pocitadloAdresarLabel.Name = "pocitadloAdresarLabel";
             this.pocitadloAdresarLabel.Text = "-";
-            //
             // groupBox5
-            //
             this.groupBox5.Controls.Add(provozovnaNazevLabel);
             this.groupBox5.Controls.Add(this.provozovnaNazevTextBox);
             this.groupBox5.Controls.Add(provozovnaOsobaLabel);
@@ -2345,87 +1912,61 @@ namespace Faktura2016
             this.groupBox5.Name = "groupBox5";
             this.groupBox5.Size = new System.Drawing.Size(494, 205);
             this.groupBox5.Text = "Provozovna";
-            //
             // provozovnaNazevLabel
-            //
             provozovnaNazevLabel.AutoSize = true;
             provozovnaNazevLabel.Location = new System.Drawing.Point(4, 21);
             provozovnaNazevLabel.Text = "Název:";
-            //
             // provozovnaNazevTextBox
-            //
-            this.provozovnaNazevTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.adresarBindingSource, "ProvozovnaNazev", true));
+            this.provozovnaNazevTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.adresarBindingSource, "ProvozovnaNazev", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.provozovnaNazevTextBox.Location = new System.Drawing.Point(70, 18);
             this.provozovnaNazevTextBox.Name = "provozovnaNazevTextBox";
             this.provozovnaNazevTextBox.Size = new System.Drawing.Size(418, 20);
-            //
             // provozovnaOsobaLabel
-            //
             provozovnaOsobaLabel.AutoSize = true;
             provozovnaOsobaLabel.Location = new System.Drawing.Point(4, 47);
             provozovnaOsobaLabel.Text = "Osoba:";
-            //
             // provozovnaOsobaTextBox
-            //
-            this.provozovnaOsobaTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.adresarBindingSource, "ProvozovnaOsoba", true));
+            this.provozovnaOsobaTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.adresarBindingSource, "ProvozovnaOsoba", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.provozovnaOsobaTextBox.Location = new System.Drawing.Point(70, 44);
             this.provozovnaOsobaTextBox.Name = "provozovnaOsobaTextBox";
             this.provozovnaOsobaTextBox.Size = new System.Drawing.Size(418, 20);
-            //
             // provozovnaUliceLabel
-            //
             provozovnaUliceLabel.AutoSize = true;
             provozovnaUliceLabel.Location = new System.Drawing.Point(4, 73);
             provozovnaUliceLabel.Text = "Ulice:";
-            //
             // provozovnaUliceTextBox
-            //
-            this.provozovnaUliceTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.adresarBindingSource, "ProvozovnaUlice", true));
+            this.provozovnaUliceTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.adresarBindingSource, "ProvozovnaUlice", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.provozovnaUliceTextBox.Location = new System.Drawing.Point(70, 70);
             this.provozovnaUliceTextBox.Name = "provozovnaUliceTextBox";
             this.provozovnaUliceTextBox.Size = new System.Drawing.Size(418, 20);
-            //
             // provozovnaPSCLabel
-            //
             provozovnaPSCLabel.AutoSize = true;
             provozovnaPSCLabel.Location = new System.Drawing.Point(4, 99);
             provozovnaPSCLabel.Text = "PSČ:";
-            //
             // provozovnaPSCTextBox
-            //
-            this.provozovnaPSCTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.adresarBindingSource, "ProvozovnaPSC", true));
+            this.provozovnaPSCTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.adresarBindingSource, "ProvozovnaPSC", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.provozovnaPSCTextBox.Location = new System.Drawing.Point(70, 96);
             this.provozovnaPSCTextBox.Name = "provozovnaPSCTextBox";
             this.provozovnaPSCTextBox.Size = new System.Drawing.Size(80, 20);
-            //
             // provozovnaObecLabel
-            //
             provozovnaObecLabel.AutoSize = true;
             provozovnaObecLabel.Location = new System.Drawing.Point(160, 99);
             provozovnaObecLabel.Text = "Obec:";
-            //
             // provozovnaObecTextBox
-            //
-            this.provozovnaObecTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.adresarBindingSource, "ProvozovnaObec", true));
+            this.provozovnaObecTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.adresarBindingSource, "ProvozovnaObec", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.provozovnaObecTextBox.Location = new System.Drawing.Point(210, 96);
             this.provozovnaObecTextBox.Name = "provozovnaObecTextBox";
             this.provozovnaObecTextBox.Size = new System.Drawing.Size(278, 20);
-            //
             // provozovnaStatLabel
-            //
             provozovnaStatLabel.AutoSize = true;
             provozovnaStatLabel.Location = new System.Drawing.Point(4, 125);
             provozovnaStatLabel.Text = "Stát:";
-            //
             // provozovnaStatTextBox
-            //
-            this.provozovnaStatTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.adresarBindingSource, "ProvozovnaStat", true));
+            this.provozovnaStatTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.adresarBindingSource, "ProvozovnaStat", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.provozovnaStatTextBox.Location = new System.Drawing.Point(70, 122);
             this.provozovnaStatTextBox.Name = "provozovnaStatTextBox";
             this.provozovnaStatTextBox.Size = new System.Drawing.Size(418, 20);
-            //
             // groupBox4
-            //
             this.groupBox4.Controls.Add(firmaNazevLabel1);
             this.groupBox4.Controls.Add(this.firmaNazevTextBox1);
             this.groupBox4.Controls.Add(firmaOsobaLabel);
@@ -2450,149 +1991,105 @@ namespace Faktura2016
             this.groupBox4.Name = "groupBox4";
             this.groupBox4.Size = new System.Drawing.Size(494, 205);
             this.groupBox4.Text = "Firma";
-            //
             // firmaNazevLabel1
-            //
             firmaNazevLabel1.AutoSize = true;
             firmaNazevLabel1.Location = new System.Drawing.Point(4, 21);
             firmaNazevLabel1.Text = "Název:";
-            //
             // firmaNazevTextBox1
-            //
-            this.firmaNazevTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.adresarBindingSource, "FirmaNazev", true));
+            this.firmaNazevTextBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.adresarBindingSource, "FirmaNazev", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.firmaNazevTextBox1.Location = new System.Drawing.Point(70, 18);
             this.firmaNazevTextBox1.Name = "firmaNazevTextBox1";
             this.firmaNazevTextBox1.Size = new System.Drawing.Size(418, 20);
-            //
             // firmaOsobaLabel
-            //
             firmaOsobaLabel.AutoSize = true;
             firmaOsobaLabel.Location = new System.Drawing.Point(4, 47);
             firmaOsobaLabel.Text = "Osoba:";
-            //
             // firmaOsobaTextBox
-            //
-            this.firmaOsobaTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.adresarBindingSource, "FirmaOsoba", true));
+            this.firmaOsobaTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.adresarBindingSource, "FirmaOsoba", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.firmaOsobaTextBox.Location = new System.Drawing.Point(70, 44);
             this.firmaOsobaTextBox.Name = "firmaOsobaTextBox";
             this.firmaOsobaTextBox.Size = new System.Drawing.Size(418, 20);
-            //
             // iCOLabel
-            //
             iCOLabel.AutoSize = true;
             iCOLabel.Location = new System.Drawing.Point(4, 73);
             iCOLabel.Text = "IČO:";
-            //
             // iCOTextBox
-            //
-            this.iCOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.adresarBindingSource, "ICO", true));
+            this.iCOTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.adresarBindingSource, "ICO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iCOTextBox.Location = new System.Drawing.Point(70, 70);
             this.iCOTextBox.Name = "iCOTextBox";
             this.iCOTextBox.Size = new System.Drawing.Size(150, 20);
             this.iCOTextBox.Validated += new System.EventHandler(this.iCOTextBox_Validated);
-            //
             // dICLabel
-            //
             dICLabel.AutoSize = true;
             dICLabel.Location = new System.Drawing.Point(240, 73);
             dICLabel.Text = "DIČ:";
-            //
             // dICTextBox
-            //
-            this.dICTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.adresarBindingSource, "DIC", true));
+            this.dICTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.adresarBindingSource, "DIC", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dICTextBox.Location = new System.Drawing.Point(290, 70);
             this.dICTextBox.Name = "dICTextBox";
             this.dICTextBox.Size = new System.Drawing.Size(198, 20);
-            //
             // firmaUliceLabel
-            //
             firmaUliceLabel.AutoSize = true;
             firmaUliceLabel.Location = new System.Drawing.Point(4, 99);
             firmaUliceLabel.Text = "Ulice:";
-            //
             // firmaUliceTextBox
-            //
-            this.firmaUliceTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.adresarBindingSource, "FirmaUlice", true));
+            this.firmaUliceTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.adresarBindingSource, "FirmaUlice", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.firmaUliceTextBox.Location = new System.Drawing.Point(70, 96);
             this.firmaUliceTextBox.Name = "firmaUliceTextBox";
             this.firmaUliceTextBox.Size = new System.Drawing.Size(418, 20);
-            //
             // firmaPSCLabel
-            //
             firmaPSCLabel.AutoSize = true;
             firmaPSCLabel.Location = new System.Drawing.Point(4, 125);
             firmaPSCLabel.Text = "PSČ:";
-            //
             // firmaPSCTextBox
-            //
-            this.firmaPSCTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.adresarBindingSource, "FirmaPSC", true));
+            this.firmaPSCTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.adresarBindingSource, "FirmaPSC", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.firmaPSCTextBox.Location = new System.Drawing.Point(70, 122);
             this.firmaPSCTextBox.Name = "firmaPSCTextBox";
             this.firmaPSCTextBox.Size = new System.Drawing.Size(80, 20);
-            //
             // firmaObecLabel
-            //
             firmaObecLabel.AutoSize = true;
             firmaObecLabel.Location = new System.Drawing.Point(160, 125);
             firmaObecLabel.Text = "Obec:";
-            //
             // firmaObecTextBox
-            //
-            this.firmaObecTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.adresarBindingSource, "FirmaObec", true));
+            this.firmaObecTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.adresarBindingSource, "FirmaObec", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.firmaObecTextBox.Location = new System.Drawing.Point(210, 122);
             this.firmaObecTextBox.Name = "firmaObecTextBox";
             this.firmaObecTextBox.Size = new System.Drawing.Size(278, 20);
-            //
             // firmaStatLabel
-            //
             firmaStatLabel.AutoSize = true;
             firmaStatLabel.Location = new System.Drawing.Point(4, 151);
             firmaStatLabel.Text = "Stát:";
-            //
             // firmaStatTextBox
-            //
-            this.firmaStatTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.adresarBindingSource, "FirmaStat", true));
+            this.firmaStatTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.adresarBindingSource, "FirmaStat", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.firmaStatTextBox.Location = new System.Drawing.Point(70, 148);
             this.firmaStatTextBox.Name = "firmaStatTextBox";
             this.firmaStatTextBox.Size = new System.Drawing.Size(418, 20);
-            //
             // telefonLabel
-            //
             telefonLabel.AutoSize = true;
             telefonLabel.Location = new System.Drawing.Point(4, 177);
             telefonLabel.Text = "Telefon:";
-            //
             // telefonTextBox
-            //
-            this.telefonTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.adresarBindingSource, "Telefon", true));
+            this.telefonTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.adresarBindingSource, "Telefon", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.telefonTextBox.Location = new System.Drawing.Point(70, 174);
             this.telefonTextBox.Name = "telefonTextBox";
             this.telefonTextBox.Size = new System.Drawing.Size(150, 20);
-            //
             // emailLabel
-            //
             emailLabel.AutoSize = true;
             emailLabel.Location = new System.Drawing.Point(240, 177);
             emailLabel.Text = "E-mail:";
-            //
             // emailTextBox
-            //
-            this.emailTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.adresarBindingSource, "Email", true));
+            this.emailTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.adresarBindingSource, "Email", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.emailTextBox.Location = new System.Drawing.Point(290, 174);
             this.emailTextBox.Name = "emailTextBox";
             this.emailTextBox.Size = new System.Drawing.Size(198, 20);
-            //
             // tabPage4
-            //
             this.tabPage4.Controls.Add(this.katalogDataGridView);
             this.tabPage4.Controls.Add(this.statusStrip1);
             this.tabPage4.Controls.Add(this.toolStrip4);
             this.tabPage4.Name = "tabPage4";
             this.tabPage4.Text = "Katalog";
             this.tabPage4.Leave += new System.EventHandler(this.tabPage4_Leave);
-            //
             // katalogDataGridView
-            //
             this.katalogDataGridView.AllowUserToOrderColumns = true;
             this.katalogDataGridView.AutoGenerateColumns = false;
             this.katalogDataGridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
@@ -2608,37 +2105,27 @@ namespace Faktura2016
             this.katalogDataGridView.DataError += new System.Windows.Forms.DataGridViewDataErrorEventHandler(this.katalogDataGridView_DataError);
             this.katalogDataGridView.DefaultValuesNeeded += new System.Windows.Forms.DataGridViewRowEventHandler(this.katalogDataGridView_DefaultValuesNeeded);
             this.katalogDataGridView.Leave += new System.EventHandler(this.katalogDataGridView_Leave);
-            //
             // dataGridViewTextBoxColumn9
-            //
             this.dataGridViewTextBoxColumn9.DataPropertyName = "Popis";
             this.dataGridViewTextBoxColumn9.HeaderText = "Popis";
             this.dataGridViewTextBoxColumn9.Name = "dataGridViewTextBoxColumn9";
             this.dataGridViewTextBoxColumn9.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            //
             // Cena
-            //
             this.Cena.DataPropertyName = "Cena";
             this.Cena.HeaderText = "Cena";
             this.Cena.Name = "Cena";
             this.Cena.Width = 100;
-            //
             // dataGridViewTextBoxColumn10
-            //
             this.dataGridViewTextBoxColumn10.DataPropertyName = "MJ";
             this.dataGridViewTextBoxColumn10.HeaderText = "MJ";
             this.dataGridViewTextBoxColumn10.Name = "dataGridViewTextBoxColumn10";
             this.dataGridViewTextBoxColumn10.Width = 60;
-            //
             // DPH
-            //
             this.DPH.DataPropertyName = "DPH";
             this.DPH.HeaderText = "DPH %";
             this.DPH.Name = "DPH";
             this.DPH.Width = 60;
-            //
             // TC
-            //
             this.TC.DataPropertyName = "TC";
             this.TC.HeaderText = "Typ ceny";
             this.TC.Name = "TC";
@@ -2646,20 +2133,14 @@ namespace Faktura2016
             this.TC.DisplayMember = "Nazev";
             this.TC.ValueMember = "TC";
             this.TC.Width = 110;
-            //
             // statusStrip1
-            //
             this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.pocitadloKatalogLabel});
             this.statusStrip1.Name = "statusStrip1";
-            //
             // pocitadloKatalogLabel
-            //
             this.pocitadloKatalogLabel.Name = "pocitadloKatalogLabel";
             this.pocitadloKatalogLabel.Text = "-";
-            //
             // toolStrip4
-            //
             this.toolStrip4.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.pridejKatalogButton,
             this.toolStripSeparator7,
@@ -2670,71 +2151,49 @@ namespace Faktura2016
             this.toolStripSeparator3,
             this.DPH2024Button});
             this.toolStrip4.Name = "toolStrip4";
-            //
             // pridejKatalogButton
-            //
             this.pridejKatalogButton.Name = "pridejKatalogButton";
             this.pridejKatalogButton.Text = "Přidat položku";
             this.pridejKatalogButton.Click += new System.EventHandler(this.pridejKatalogButton_Click);
-            //
             // toolStripSeparator7
-            //
             this.toolStripSeparator7.Name = "toolStripSeparator7";
-            //
             // smazatKatalogButton
-            //
             this.smazatKatalogButton.Name = "smazatKatalogButton";
             this.smazatKatalogButton.Text = "Smazat položku";
             this.smazatKatalogButton.Click += new System.EventHandler(this.smazatCenikButton_Click);
-            //
             // toolStripLabel2
-            //
             this.toolStripLabel2.Name = "toolStripLabel2";
             this.toolStripLabel2.Text = "Hledat:";
-            //
             // hledejKatalogTextBox
-            //
             this.hledejKatalogTextBox.Name = "hledejKatalogTextBox";
             this.hledejKatalogTextBox.Size = new System.Drawing.Size(200, 25);
             this.hledejKatalogTextBox.TextBox.MinimumSize = new System.Drawing.Size(200, 0);
             this.hledejKatalogTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.hledejKatalogTextBox_KeyDown);
             this.hledejKatalogTextBox.KeyUp += new System.Windows.Forms.KeyEventHandler(this.hledejKatalogTextBox_KeyUp);
             this.hledejKatalogTextBox.TextChanged += new System.EventHandler(this.hledejKatalogTextBox_TextChanged);
-            //
             // vymazatHledaniKataloguButton
-            //
             this.vymazatHledaniKataloguButton.Visible = false;
             this.vymazatHledaniKataloguButton.Name = "vymazatHledaniKataloguButton";
             this.vymazatHledaniKataloguButton.Text = "Zrušit hledání";
             this.vymazatHledaniKataloguButton.Click += new System.EventHandler(this.vymazatHledaniKataloguButton_Click);
-            //
             // toolStripSeparator3
-            //
             this.toolStripSeparator3.Name = "toolStripSeparator3";
-            //
             // DPH2024Button
-            //
             this.DPH2024Button.Name = "DPH2024Button";
             this.DPH2024Button.Text = "DPH 10 % a 15 % na 12 %";
             this.DPH2024Button.Click += new System.EventHandler(this.DPH2024Button_Click);
-            //
             // nastaveniTabPage
-            //
             this.nastaveniTabPage.Controls.Add(this.tabControl3);
             this.nastaveniTabPage.Name = "nastaveniTabPage";
             this.nastaveniTabPage.Text = "Nastavení";
             this.nastaveniTabPage.Leave += new System.EventHandler(this.nastaveniTabPage_Leave);
-            //
             // tabControl3
-            //
             this.tabControl3.Controls.Add(this.tabPage10);
             this.tabControl3.Controls.Add(this.tabPage11);
             this.tabControl3.Controls.Add(this.tabPage1);
             this.tabControl3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControl3.Name = "tabControl3";
-            //
             // tabPage10
-            //
             this.tabPage10.Controls.Add(nazevLabel);
             this.tabPage10.Controls.Add(this.nazevTextBox);
             this.tabPage10.Controls.Add(iCOLabel2);
@@ -2765,181 +2224,127 @@ namespace Faktura2016
             this.tabPage10.Controls.Add(this.groupBox2);
             this.tabPage10.Name = "tabPage10";
             this.tabPage10.Text = "Dodavatel";
-            //
             // nazevLabel
-            //
             nazevLabel.AutoSize = true;
             nazevLabel.Location = new System.Drawing.Point(8, 15);
             nazevLabel.Text = "Název firmy:";
-            //
             // nazevTextBox
-            //
-            this.nazevTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "Nazev", true));
+            this.nazevTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "Nazev", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.nazevTextBox.Location = new System.Drawing.Point(120, 12);
             this.nazevTextBox.Name = "nazevTextBox";
             this.nazevTextBox.Size = new System.Drawing.Size(340, 20);
-            //
             // iCOLabel2
-            //
             iCOLabel2.AutoSize = true;
             iCOLabel2.Location = new System.Drawing.Point(8, 41);
             iCOLabel2.Text = "IČO:";
-            //
             // iCOTextBox2
-            //
-            this.iCOTextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "ICO", true));
+            this.iCOTextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "ICO", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.iCOTextBox2.Location = new System.Drawing.Point(120, 38);
             this.iCOTextBox2.Name = "iCOTextBox2";
             this.iCOTextBox2.Size = new System.Drawing.Size(120, 20);
             this.iCOTextBox2.Validated += new System.EventHandler(this.iCOTextBox2_Validated);
-            //
             // dICLabel2
-            //
             dICLabel2.AutoSize = true;
             dICLabel2.Location = new System.Drawing.Point(8, 67);
             dICLabel2.Text = "DIČ:";
-            //
             // dICTextBox2
-            //
-            this.dICTextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "DIC", true));
+            this.dICTextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "DIC", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dICTextBox2.Location = new System.Drawing.Point(120, 64);
             this.dICTextBox2.Name = "dICTextBox2";
             this.dICTextBox2.Size = new System.Drawing.Size(120, 20);
-            //
             // uliceLabel
-            //
             uliceLabel.AutoSize = true;
             uliceLabel.Location = new System.Drawing.Point(8, 93);
             uliceLabel.Text = "Ulice:";
-            //
             // uliceTextBox
-            //
-            this.uliceTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "Ulice", true));
+            this.uliceTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "Ulice", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.uliceTextBox.Location = new System.Drawing.Point(120, 90);
             this.uliceTextBox.Name = "uliceTextBox";
             this.uliceTextBox.Size = new System.Drawing.Size(340, 20);
-            //
             // obecLabel
-            //
             obecLabel.AutoSize = true;
             obecLabel.Location = new System.Drawing.Point(8, 119);
             obecLabel.Text = "Obec:";
-            //
             // obecTextBox
-            //
-            this.obecTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "Obec", true));
+            this.obecTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "Obec", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.obecTextBox.Location = new System.Drawing.Point(120, 116);
             this.obecTextBox.Name = "obecTextBox";
             this.obecTextBox.Size = new System.Drawing.Size(340, 20);
-            //
             // pSCLabel
-            //
             pSCLabel.AutoSize = true;
             pSCLabel.Location = new System.Drawing.Point(8, 145);
             pSCLabel.Text = "PSČ:";
-            //
             // pSCTextBox
-            //
-            this.pSCTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "PSC", true));
+            this.pSCTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "PSC", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.pSCTextBox.Location = new System.Drawing.Point(120, 142);
             this.pSCTextBox.Name = "pSCTextBox";
             this.pSCTextBox.Size = new System.Drawing.Size(80, 20);
-            //
             // statLabel
-            //
             statLabel.AutoSize = true;
             statLabel.Location = new System.Drawing.Point(8, 171);
             statLabel.Text = "Stát:";
-            //
             // statTextBox
-            //
-            this.statTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "Stat", true));
+            this.statTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "Stat", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.statTextBox.Location = new System.Drawing.Point(120, 168);
             this.statTextBox.Name = "statTextBox";
             this.statTextBox.Size = new System.Drawing.Size(340, 20);
-            //
             // vystavilLabel
-            //
             vystavilLabel.AutoSize = true;
             vystavilLabel.Location = new System.Drawing.Point(8, 197);
             vystavilLabel.Text = "Vystavil:";
-            //
             // vystavilTextBox
-            //
-            this.vystavilTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "Vystavil", true));
+            this.vystavilTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "Vystavil", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.vystavilTextBox.Location = new System.Drawing.Point(120, 194);
             this.vystavilTextBox.Name = "vystavilTextBox";
             this.vystavilTextBox.Size = new System.Drawing.Size(340, 20);
-            //
             // emailLabel2
-            //
             emailLabel2.AutoSize = true;
             emailLabel2.Location = new System.Drawing.Point(8, 223);
             emailLabel2.Text = "E-mail:";
-            //
             // emailTextBox2
-            //
-            this.emailTextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "Email", true));
+            this.emailTextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "Email", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.emailTextBox2.Location = new System.Drawing.Point(120, 220);
             this.emailTextBox2.Name = "emailTextBox2";
             this.emailTextBox2.Size = new System.Drawing.Size(340, 20);
-            //
             // telefonLabel2
-            //
             telefonLabel2.AutoSize = true;
             telefonLabel2.Location = new System.Drawing.Point(8, 249);
             telefonLabel2.Text = "Telefon:";
-            //
             // telefonTextBox2
-            //
-            this.telefonTextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "Telefon", true));
+            this.telefonTextBox2.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "Telefon", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.telefonTextBox2.Location = new System.Drawing.Point(120, 246);
             this.telefonTextBox2.Name = "telefonTextBox2";
             this.telefonTextBox2.Size = new System.Drawing.Size(340, 20);
-            //
             // wwwLabel
-            //
             wwwLabel.AutoSize = true;
             wwwLabel.Location = new System.Drawing.Point(8, 275);
             wwwLabel.Text = "WWW:";
-            //
             // wwwTextBox
-            //
-            this.wwwTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "WWW", true));
+            this.wwwTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "WWW", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.wwwTextBox.Location = new System.Drawing.Point(120, 272);
             this.wwwTextBox.Name = "wwwTextBox";
             this.wwwTextBox.Size = new System.Drawing.Size(340, 20);
-            //
             // menaLabel
-            //
             menaLabel.AutoSize = true;
             menaLabel.Location = new System.Drawing.Point(8, 301);
             menaLabel.Text = "Měna:";
-            //
             // menaTextBox
-            //
-            this.menaTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "Mena", true));
+            this.menaTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "Mena", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.menaTextBox.Location = new System.Drawing.Point(120, 298);
             this.menaTextBox.Name = "menaTextBox";
             this.menaTextBox.Size = new System.Drawing.Size(80, 20);
-            //
             // spisovaZnackaLabel
-            //
             spisovaZnackaLabel.AutoSize = true;
             spisovaZnackaLabel.Location = new System.Drawing.Point(8, 327);
             spisovaZnackaLabel.Text = "Spisová značka:";
-            //
             // spisovaZnackaTextBox
-            //
-            this.spisovaZnackaTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "SpisovaZnacka", true));
+            this.spisovaZnackaTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "SpisovaZnacka", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.spisovaZnackaTextBox.Location = new System.Drawing.Point(120, 324);
             this.spisovaZnackaTextBox.Multiline = true;
             this.spisovaZnackaTextBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.spisovaZnackaTextBox.Name = "spisovaZnackaTextBox";
             this.spisovaZnackaTextBox.Size = new System.Drawing.Size(340, 60);
-            //
             // groupBox1
-            //
             this.groupBox1.Controls.Add(this.platceDPHCheckBox);
             this.groupBox1.Controls.Add(this.zalohaDanDokladCheckBox);
             this.groupBox1.Controls.Add(this.zaokrouhlitCheckBox1);
@@ -2949,41 +2354,31 @@ namespace Faktura2016
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(320, 146);
             this.groupBox1.Text = "Volby";
-            //
             // platceDPHCheckBox
-            //
             this.platceDPHCheckBox.AutoSize = true;
-            this.platceDPHCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.majitelBindingSource, "PlatceDPH", true));
+            this.platceDPHCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.majitelBindingSource, "PlatceDPH", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.platceDPHCheckBox.Location = new System.Drawing.Point(12, 22);
             this.platceDPHCheckBox.Name = "platceDPHCheckBox";
             this.platceDPHCheckBox.Text = "Plátce DPH";
-            //
             // zalohaDanDokladCheckBox
-            //
             this.zalohaDanDokladCheckBox.AutoSize = true;
-            this.zalohaDanDokladCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.majitelBindingSource, "ZalohaDanDoklad", true));
+            this.zalohaDanDokladCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.majitelBindingSource, "ZalohaDanDoklad", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.zalohaDanDokladCheckBox.Location = new System.Drawing.Point(12, 46);
             this.zalohaDanDokladCheckBox.Name = "zalohaDanDokladCheckBox";
             this.zalohaDanDokladCheckBox.Text = "Zálohová faktura je daňový doklad";
-            //
             // zaokrouhlitCheckBox1
-            //
             this.zaokrouhlitCheckBox1.AutoSize = true;
-            this.zaokrouhlitCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.majitelBindingSource, "Zaokrouhlit", true));
+            this.zaokrouhlitCheckBox1.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.majitelBindingSource, "Zaokrouhlit", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.zaokrouhlitCheckBox1.Location = new System.Drawing.Point(12, 70);
             this.zaokrouhlitCheckBox1.Name = "zaokrouhlitCheckBox1";
             this.zaokrouhlitCheckBox1.Text = "Zaokrouhlovat celkovou částku";
-            //
             // qRKodTiskCheckBox
-            //
             this.qRKodTiskCheckBox.AutoSize = true;
-            this.qRKodTiskCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.majitelBindingSource, "QRKodTisk", true));
+            this.qRKodTiskCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", this.majitelBindingSource, "QRKodTisk", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.qRKodTiskCheckBox.Location = new System.Drawing.Point(12, 94);
             this.qRKodTiskCheckBox.Name = "qRKodTiskCheckBox";
             this.qRKodTiskCheckBox.Text = "Tisknout QR kód platby";
-            //
             // USFormCheckBox
-            //
             this.USFormCheckBox.AutoSize = true;
             this.USFormCheckBox.Checked = global::Faktura2016.Properties.Settings.Default.USForm;
             this.USFormCheckBox.DataBindings.Add(new System.Windows.Forms.Binding("Checked", global::Faktura2016.Properties.Settings.Default, "USForm", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
@@ -2991,9 +2386,7 @@ namespace Faktura2016
             this.USFormCheckBox.Name = "USFormCheckBox";
             this.USFormCheckBox.Size = new System.Drawing.Size(200, 17);
             this.USFormCheckBox.Text = "Anglické formuláře (US)";
-            //
             // groupBox2
-            //
             this.groupBox2.Controls.Add(hesloLabel);
             this.groupBox2.Controls.Add(this.HesloTextBox);
             this.groupBox2.Controls.Add(this.zalohaDatButton);
@@ -3002,69 +2395,51 @@ namespace Faktura2016
             this.groupBox2.Name = "groupBox2";
             this.groupBox2.Size = new System.Drawing.Size(320, 96);
             this.groupBox2.Text = "Heslo a data";
-            //
             // hesloLabel
-            //
             hesloLabel.AutoSize = true;
             hesloLabel.Location = new System.Drawing.Point(12, 25);
             hesloLabel.Text = "Heslo při spuštění:";
-            //
             // HesloTextBox
-            //
             this.HesloTextBox.Location = new System.Drawing.Point(130, 22);
             this.HesloTextBox.Name = "HesloTextBox";
             this.HesloTextBox.PasswordChar = '*';
             this.HesloTextBox.Size = new System.Drawing.Size(170, 20);
             this.HesloTextBox.Validated += new System.EventHandler(this.HesloTextBox_Validated);
-            //
             // zalohaDatButton
-            //
             this.zalohaDatButton.Location = new System.Drawing.Point(12, 56);
             this.zalohaDatButton.Name = "zalohaDatButton";
             this.zalohaDatButton.Size = new System.Drawing.Size(140, 28);
             this.zalohaDatButton.Text = "Záloha dat";
             this.zalohaDatButton.Click += new System.EventHandler(this.zalohaDatButton_Click);
-            //
             // OpravaDatButton
-            //
             this.OpravaDatButton.Location = new System.Drawing.Point(160, 56);
             this.OpravaDatButton.Name = "OpravaDatButton";
             this.OpravaDatButton.Size = new System.Drawing.Size(140, 28);
             this.OpravaDatButton.Text = "Oprava dat";
             this.OpravaDatButton.Click += new System.EventHandler(this.OpravaDatButton_Click);
-            //
             // tabPage11
-            //
             this.tabPage11.Controls.Add(this.tabControl4);
             this.tabPage11.Name = "tabPage11";
             this.tabPage11.Text = "Doklady";
-            //
             // tabControl4
-            //
             this.tabControl4.Controls.Add(this.tabPage5);
             this.tabControl4.Controls.Add(this.tabPage12);
             this.tabControl4.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControl4.Name = "tabControl4";
-            //
             // tabPage5
-            //
             this.tabPage5.Controls.Add(this.groupBox7);
             this.tabPage5.Controls.Add(this.groupBox3);
             this.tabPage5.Name = "tabPage5";
             this.tabPage5.Size = new System.Drawing.Size(984, 625);
             this.tabPage5.Text = "Výchozí hodnoty a účty";
-            //
             // groupBox7
-            //
             this.groupBox7.Controls.Add(this.bankaDataGridView);
             this.groupBox7.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right));
             this.groupBox7.Location = new System.Drawing.Point(6, 140);
             this.groupBox7.Name = "groupBox7";
             this.groupBox7.Size = new System.Drawing.Size(972, 480);
             this.groupBox7.Text = "Bankovní účty";
-            //
             // bankaDataGridView
-            //
             this.bankaDataGridView.AutoGenerateColumns = false;
             this.bankaDataGridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.dataGridViewCheckBoxColumn1,
@@ -3077,51 +2452,37 @@ namespace Faktura2016
             this.bankaDataGridView.Dock = System.Windows.Forms.DockStyle.Fill;
             this.bankaDataGridView.Name = "bankaDataGridView";
             this.bankaDataGridView.DefaultValuesNeeded += new System.Windows.Forms.DataGridViewRowEventHandler(this.bankaDataGridView_DefaultValuesNeeded);
-            //
             // dataGridViewCheckBoxColumn1
-            //
             this.dataGridViewCheckBoxColumn1.DataPropertyName = "Vychozi";
             this.dataGridViewCheckBoxColumn1.HeaderText = "Výchozí";
             this.dataGridViewCheckBoxColumn1.Name = "dataGridViewCheckBoxColumn1";
             this.dataGridViewCheckBoxColumn1.Width = 60;
-            //
             // dataGridViewTextBoxColumn40
-            //
             this.dataGridViewTextBoxColumn40.DataPropertyName = "Banka";
             this.dataGridViewTextBoxColumn40.HeaderText = "Banka";
             this.dataGridViewTextBoxColumn40.Name = "dataGridViewTextBoxColumn40";
             this.dataGridViewTextBoxColumn40.Width = 200;
-            //
             // dataGridViewTextBoxColumn42
-            //
             this.dataGridViewTextBoxColumn42.DataPropertyName = "Ucet";
             this.dataGridViewTextBoxColumn42.HeaderText = "Číslo účtu";
             this.dataGridViewTextBoxColumn42.Name = "dataGridViewTextBoxColumn42";
             this.dataGridViewTextBoxColumn42.Width = 150;
-            //
             // dataGridViewTextBoxColumn43
-            //
             this.dataGridViewTextBoxColumn43.DataPropertyName = "Kod";
             this.dataGridViewTextBoxColumn43.HeaderText = "Kód banky";
             this.dataGridViewTextBoxColumn43.Name = "dataGridViewTextBoxColumn43";
             this.dataGridViewTextBoxColumn43.Width = 80;
-            //
             // dataGridViewTextBoxColumn44
-            //
             this.dataGridViewTextBoxColumn44.DataPropertyName = "Swift";
             this.dataGridViewTextBoxColumn44.HeaderText = "SWIFT";
             this.dataGridViewTextBoxColumn44.Name = "dataGridViewTextBoxColumn44";
             this.dataGridViewTextBoxColumn44.Width = 100;
-            //
             // dataGridViewTextBoxColumn45
-            //
             this.dataGridViewTextBoxColumn45.DataPropertyName = "Iban";
             this.dataGridViewTextBoxColumn45.HeaderText = "IBAN";
             this.dataGridViewTextBoxColumn45.Name = "dataGridViewTextBoxColumn45";
             this.dataGridViewTextBoxColumn45.Width = 220;
-            //
             // groupBox3
-            //
             this.groupBox3.Controls.Add(uhradaLabel2);
             this.groupBox3.Controls.Add(this.uhradaTextBox);
             this.groupBox3.Controls.Add(this.uhradaButton);
@@ -3138,84 +2499,60 @@ namespace Faktura2016
             this.groupBox3.Name = "groupBox3";
             this.groupBox3.Size = new System.Drawing.Size(500, 130);
             this.groupBox3.Text = "Výchozí hodnoty dokladu";
-            //
             // uhradaLabel2
-            //
             uhradaLabel2.AutoSize = true;
             uhradaLabel2.Location = new System.Drawing.Point(8, 22);
             uhradaLabel2.Text = "Úhrada:";
-            //
             // uhradaTextBox
-            //
-            this.uhradaTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "Uhrada", true));
+            this.uhradaTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "Uhrada", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.uhradaTextBox.Location = new System.Drawing.Point(110, 19);
             this.uhradaTextBox.Name = "uhradaTextBox";
             this.uhradaTextBox.Size = new System.Drawing.Size(200, 20);
-            //
             // uhradaButton
-            //
             this.uhradaButton.Location = new System.Drawing.Point(320, 17);
             this.uhradaButton.Name = "uhradaButton";
             this.uhradaButton.Size = new System.Drawing.Size(160, 25);
             this.uhradaButton.Text = "Způsoby úhrady...";
             this.uhradaButton.Click += new System.EventHandler(this.uhradaButton_Click);
-            //
             // dopravaLabel2
-            //
             dopravaLabel2.AutoSize = true;
             dopravaLabel2.Location = new System.Drawing.Point(8, 48);
             dopravaLabel2.Text = "Doprava:";
-            //
             // dopravaTextBox
-            //
-            this.dopravaTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "Doprava", true));
+            this.dopravaTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "Doprava", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.dopravaTextBox.Location = new System.Drawing.Point(110, 45);
             this.dopravaTextBox.Name = "dopravaTextBox";
             this.dopravaTextBox.Size = new System.Drawing.Size(200, 20);
-            //
             // dopravaButton
-            //
             this.dopravaButton.Location = new System.Drawing.Point(320, 43);
             this.dopravaButton.Name = "dopravaButton";
             this.dopravaButton.Size = new System.Drawing.Size(160, 25);
             this.dopravaButton.Text = "Způsoby dopravy...";
             this.dopravaButton.Click += new System.EventHandler(this.dopravaButton_Click);
-            //
             // sazbaDPHLabel
-            //
             sazbaDPHLabel.AutoSize = true;
             sazbaDPHLabel.Location = new System.Drawing.Point(8, 74);
             sazbaDPHLabel.Text = "Sazba DPH %:";
-            //
             // sazbaDPHTextBox
-            //
             this.sazbaDPHTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "SazbaDPH", true));
             this.sazbaDPHTextBox.Location = new System.Drawing.Point(110, 71);
             this.sazbaDPHTextBox.Name = "sazbaDPHTextBox";
             this.sazbaDPHTextBox.Size = new System.Drawing.Size(60, 20);
-            //
             // splatnostLabel
-            //
             splatnostLabel.AutoSize = true;
             splatnostLabel.Location = new System.Drawing.Point(320, 74);
             splatnostLabel.Text = "Splatnost (dní):";
-            //
             // splatnostTextBox
-            //
             this.splatnostTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "Splatnost", true));
             this.splatnostTextBox.Location = new System.Drawing.Point(420, 71);
             this.splatnostTextBox.Name = "splatnostTextBox";
             this.splatnostTextBox.Size = new System.Drawing.Size(60, 20);
-            //
             // cenaTCLabel
-            //
             cenaTCLabel.AutoSize = true;
             cenaTCLabel.Location = new System.Drawing.Point(8, 100);
             cenaTCLabel.Text = "Typ ceny:";
-            //
             // cenaTCComboBox
-            //
-            this.cenaTCComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.majitelBindingSource, "CenaTC", true));
+            this.cenaTCComboBox.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.majitelBindingSource, "CenaTC", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.cenaTCComboBox.DataSource = this.cenyBindingSource;
             this.cenaTCComboBox.DisplayMember = "Nazev";
             this.cenaTCComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -3224,154 +2561,109 @@ namespace Faktura2016
             this.cenaTCComboBox.Name = "cenaTCComboBox";
             this.cenaTCComboBox.Size = new System.Drawing.Size(200, 21);
             this.cenaTCComboBox.ValueMember = "TC";
-            //
             // tabPage12
-            //
             this.tabPage12.Controls.Add(this.tabControl5);
             this.tabPage12.Name = "tabPage12";
             this.tabPage12.Text = "Texty a číselné řady";
-            //
             // tabControl5
-            //
             this.tabControl5.Controls.Add(this.tabPage13);
             this.tabControl5.Controls.Add(this.tabPage14);
             this.tabControl5.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControl5.Name = "tabControl5";
-            //
             // tabPage13
-            //
             this.tabPage13.Controls.Add(this.tabControl6);
             this.tabPage13.Name = "tabPage13";
             this.tabPage13.Text = "Faktura";
-            //
             // tabControl6
-            //
             this.tabControl6.Controls.Add(this.tabPage15);
             this.tabControl6.Controls.Add(this.tabPage16);
             this.tabControl6.Controls.Add(this.tabPage17);
             this.tabControl6.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControl6.Name = "tabControl6";
-            //
             // tabPage15
-            //
             this.tabPage15.Controls.Add(this.textPredPolozkamiTextBox);
             this.tabPage15.Name = "tabPage15";
             this.tabPage15.Text = "Text před položkami";
-            //
             // textPredPolozkamiTextBox
-            //
-            this.textPredPolozkamiTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "TextPredPolozkami", true));
+            this.textPredPolozkamiTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "TextPredPolozkami", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.textPredPolozkamiTextBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.textPredPolozkamiTextBox.Multiline = true;
             this.textPredPolozkamiTextBox.Name = "textPredPolozkamiTextBox";
             this.textPredPolozkamiTextBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            //
             // tabPage16
-            //
             this.tabPage16.Controls.Add(this.textZaPolozkamiTextBox);
             this.tabPage16.Name = "tabPage16";
             this.tabPage16.Text = "Text za položkami";
-            //
             // textZaPolozkamiTextBox
-            //
-            this.textZaPolozkamiTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "TextZaPolozkami", true));
+            this.textZaPolozkamiTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "TextZaPolozkami", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.textZaPolozkamiTextBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.textZaPolozkamiTextBox.Multiline = true;
             this.textZaPolozkamiTextBox.Name = "textZaPolozkamiTextBox";
             this.textZaPolozkamiTextBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            //
             // tabPage17
-            //
             this.tabPage17.Controls.Add(cRada1Label);
             this.tabPage17.Controls.Add(this.cRada1TextBox);
             this.tabPage17.Name = "tabPage17";
             this.tabPage17.Text = "Číselná řada";
-            //
             // cRada1Label
-            //
             cRada1Label.AutoSize = true;
             cRada1Label.Location = new System.Drawing.Point(8, 15);
             cRada1Label.Text = "Další číslo faktury:";
-            //
             // cRada1TextBox
-            //
             this.cRada1TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "CRada1", true));
             this.cRada1TextBox.Location = new System.Drawing.Point(180, 12);
             this.cRada1TextBox.Name = "cRada1TextBox";
             this.cRada1TextBox.Size = new System.Drawing.Size(120, 20);
-            //
             // tabPage14
-            //
             this.tabPage14.Controls.Add(this.tabControl7);
             this.tabPage14.Name = "tabPage14";
             this.tabPage14.Text = "Zálohová faktura";
-            //
             // tabControl7
-            //
             this.tabControl7.Controls.Add(this.tabPage18);
             this.tabControl7.Controls.Add(this.tabPage19);
             this.tabControl7.Controls.Add(this.tabPage20);
             this.tabControl7.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControl7.Name = "tabControl7";
-            //
             // tabPage18
-            //
             this.tabPage18.Controls.Add(this.textPredPolozkamiZFTextBox);
             this.tabPage18.Name = "tabPage18";
             this.tabPage18.Text = "Text před položkami";
-            //
             // textPredPolozkamiZFTextBox
-            //
-            this.textPredPolozkamiZFTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "TextPredPolozkamiZF", true));
+            this.textPredPolozkamiZFTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "TextPredPolozkamiZF", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.textPredPolozkamiZFTextBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.textPredPolozkamiZFTextBox.Multiline = true;
             this.textPredPolozkamiZFTextBox.Name = "textPredPolozkamiZFTextBox";
             this.textPredPolozkamiZFTextBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            //
             // tabPage19
-            //
             this.tabPage19.Controls.Add(this.textZaPolozkamiZFTextBox);
             this.tabPage19.Name = "tabPage19";
             this.tabPage19.Text = "Text za položkami";
-            //
             // textZaPolozkamiZFTextBox
-            //
-            this.textZaPolozkamiZFTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "TextZaPolozkamiZF", true));
+            this.textZaPolozkamiZFTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "TextZaPolozkamiZF", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.textZaPolozkamiZFTextBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.textZaPolozkamiZFTextBox.Multiline = true;
             this.textZaPolozkamiZFTextBox.Name = "textZaPolozkamiZFTextBox";
             this.textZaPolozkamiZFTextBox.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
-            //
             // tabPage20
-            //
             this.tabPage20.Controls.Add(cRada2Label);
             this.tabPage20.Controls.Add(this.cRada2TextBox);
             this.tabPage20.Name = "tabPage20";
             this.tabPage20.Text = "Číselná řada";
-            //
             // cRada2Label
-            //
             cRada2Label.AutoSize = true;
             cRada2Label.Location = new System.Drawing.Point(8, 15);
             cRada2Label.Text = "Další číslo zálohové faktury:";
-            //
             // cRada2TextBox
-            //
             this.cRada2TextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "CRada2", true));
             this.cRada2TextBox.Location = new System.Drawing.Point(180, 12);
             this.cRada2TextBox.Name = "cRada2TextBox";
             this.cRada2TextBox.Size = new System.Drawing.Size(120, 20);
-            //
             // tabPage1
-            //
             this.tabPage1.Controls.Add(this.groupBox8);
             this.tabPage1.Controls.Add(this.groupBox9);
             this.tabPage1.Name = "tabPage1";
             this.tabPage1.Text = "Logo a podpis";
-            this.tabPage1.Enter += new System.EventHandler(this.tabPage1_Enter);
-            //
             // groupBox8
-            //
             this.groupBox8.Controls.Add(this.obrLogoBox);
             this.groupBox8.Controls.Add(this.obrLogoTextBox);
             this.groupBox8.Controls.Add(this.nactiObrButton);
@@ -3380,42 +2672,32 @@ namespace Faktura2016
             this.groupBox8.Name = "groupBox8";
             this.groupBox8.Size = new System.Drawing.Size(480, 208);
             this.groupBox8.Text = "Logo";
-            //
             // obrLogoBox
-            //
             this.obrLogoBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.obrLogoBox.Location = new System.Drawing.Point(12, 22);
             this.obrLogoBox.Name = "obrLogoBox";
             this.obrLogoBox.Size = new System.Drawing.Size(300, 150);
             this.obrLogoBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.obrLogoBox.TabStop = false;
-            //
             // obrLogoTextBox
-            //
             this.obrLogoTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "ObrLogo", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.obrLogoTextBox.ReadOnly = true;
             this.obrLogoTextBox.Location = new System.Drawing.Point(12, 180);
             this.obrLogoTextBox.Name = "obrLogoTextBox";
             this.obrLogoTextBox.Size = new System.Drawing.Size(450, 20);
-            //
             // nactiObrButton
-            //
             this.nactiObrButton.Location = new System.Drawing.Point(320, 22);
             this.nactiObrButton.Name = "nactiObrButton";
             this.nactiObrButton.Size = new System.Drawing.Size(142, 25);
             this.nactiObrButton.Text = "Načíst obrázek...";
             this.nactiObrButton.Click += new System.EventHandler(this.nactiObrButton_Click);
-            //
             // smazatLogoButton
-            //
             this.smazatLogoButton.Location = new System.Drawing.Point(320, 54);
             this.smazatLogoButton.Name = "smazatLogoButton";
             this.smazatLogoButton.Size = new System.Drawing.Size(142, 25);
             this.smazatLogoButton.Text = "Odstranit";
             this.smazatLogoButton.Click += new System.EventHandler(this.smazatLogoButton_Click);
-            //
             // groupBox9
-            //
             this.groupBox9.Controls.Add(this.obrPodpisBox);
             this.groupBox9.Controls.Add(this.obrPodpisTextBox);
             this.groupBox9.Controls.Add(this.nactiPodpisButton);
@@ -3424,49 +2706,37 @@ namespace Faktura2016
             this.groupBox9.Name = "groupBox9";
             this.groupBox9.Size = new System.Drawing.Size(480, 208);
             this.groupBox9.Text = "Podpis";
-            //
             // obrPodpisBox
-            //
             this.obrPodpisBox.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.obrPodpisBox.Location = new System.Drawing.Point(12, 22);
             this.obrPodpisBox.Name = "obrPodpisBox";
             this.obrPodpisBox.Size = new System.Drawing.Size(300, 150);
             this.obrPodpisBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.obrPodpisBox.TabStop = false;
-            //
             // obrPodpisTextBox
-            //
             this.obrPodpisTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "ObrPodpis", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.obrPodpisTextBox.ReadOnly = true;
             this.obrPodpisTextBox.Location = new System.Drawing.Point(12, 180);
             this.obrPodpisTextBox.Name = "obrPodpisTextBox";
             this.obrPodpisTextBox.Size = new System.Drawing.Size(450, 20);
-            //
             // nactiPodpisButton
-            //
             this.nactiPodpisButton.Location = new System.Drawing.Point(320, 22);
             this.nactiPodpisButton.Name = "nactiPodpisButton";
             this.nactiPodpisButton.Size = new System.Drawing.Size(142, 25);
             this.nactiPodpisButton.Text = "Načíst obrázek...";
             this.nactiPodpisButton.Click += new System.EventHandler(this.nactiPodpisButton_Click);
-            //
             // smazatPodpisButton
-            //
             this.smazatPodpisButton.Location = new System.Drawing.Point(320, 54);
             this.smazatPodpisButton.Name = "smazatPodpisButton";
             this.smazatPodpisButton.Size = new System.Drawing.Size(142, 25);
             this.smazatPodpisButton.Text = "Odstranit";
             this.smazatPodpisButton.Click += new System.EventHandler(this.smazatPodpisButton_Click);
-            //
             // tabPage2
-            //
             this.tabPage2.Controls.Add(this.groupBox12);
             this.tabPage2.Name = "tabPage2";
             this.tabPage2.Text = "O programu";
             this.tabPage2.Click += new System.EventHandler(this.tabPage2_Click);
-            //
             // groupBox12
-            //
             this.groupBox12.Controls.Add(this.pictureBox1);
             this.groupBox12.Controls.Add(this.labelProductName);
             this.groupBox12.Controls.Add(this.labelVersion);
@@ -3483,100 +2753,74 @@ namespace Faktura2016
             this.groupBox12.Name = "groupBox12";
             this.groupBox12.Size = new System.Drawing.Size(560, 300);
             this.groupBox12.Text = "O programu";
-            //
             // pictureBox1
-            //
             this.pictureBox1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.pictureBox1.Location = new System.Drawing.Point(16, 24);
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.Size = new System.Drawing.Size(96, 96);
             this.pictureBox1.TabStop = false;
-            //
             // labelProductName
-            //
             this.labelProductName.AutoSize = true;
             this.labelProductName.Location = new System.Drawing.Point(130, 24);
             this.labelProductName.Name = "labelProductName";
             this.labelProductName.Text = "Název produktu";
-            //
             // labelVersion
-            //
             this.labelVersion.AutoSize = true;
             this.labelVersion.Location = new System.Drawing.Point(130, 48);
             this.labelVersion.Name = "labelVersion";
             this.labelVersion.Text = "Verze";
-            //
             // labelCopyright
-            //
             this.labelCopyright.AutoSize = true;
             this.labelCopyright.Location = new System.Drawing.Point(130, 72);
             this.labelCopyright.Name = "labelCopyright";
             this.labelCopyright.Text = "Copyright";
-            //
             // labelCompanyName
-            //
             this.labelCompanyName.AutoSize = true;
             this.labelCompanyName.Location = new System.Drawing.Point(130, 96);
             this.labelCompanyName.Name = "labelCompanyName";
             this.labelCompanyName.Text = "Společnost";
-            //
             // textBoxDescription
-            //
             this.textBoxDescription.Location = new System.Drawing.Point(130, 120);
             this.textBoxDescription.Name = "textBoxDescription";
             this.textBoxDescription.Size = new System.Drawing.Size(410, 44);
             this.textBoxDescription.Text = "Popis";
-            //
             // licenceDoLabel
-            //
             this.licenceDoLabel.AutoSize = true;
             this.licenceDoLabel.Location = new System.Drawing.Point(130, 170);
             this.licenceDoLabel.Name = "licenceDoLabel";
             this.licenceDoLabel.Text = "";
-            //
             // webprogramulinkLabel
-            //
             this.webprogramulinkLabel.AutoSize = true;
             this.webprogramulinkLabel.Location = new System.Drawing.Point(130, 194);
             this.webprogramulinkLabel.Name = "webprogramulinkLabel";
             this.webprogramulinkLabel.TabStop = true;
             this.webprogramulinkLabel.Text = "Web programu";
             this.webprogramulinkLabel.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.webprogramulinkLabel_LinkClicked);
-            //
             // licencebutton
-            //
             this.licencebutton.Location = new System.Drawing.Point(16, 226);
             this.licencebutton.Name = "licencebutton";
             this.licencebutton.Size = new System.Drawing.Size(170, 28);
             this.licencebutton.Text = "Aktualizace licence";
             this.licencebutton.Click += new System.EventHandler(this.licencebutton_Click);
-            //
             // aktualizaceButton
-            //
             this.aktualizaceButton.Location = new System.Drawing.Point(196, 226);
             this.aktualizaceButton.Name = "aktualizaceButton";
             this.aktualizaceButton.Size = new System.Drawing.Size(170, 28);
             this.aktualizaceButton.Text = "Kontrola aktualizací";
             this.aktualizaceButton.Click += new System.EventHandler(this.aktualizaceButton_Click);
-            //
             // pripominkybutton
-            //
             this.pripominkybutton.Location = new System.Drawing.Point(16, 260);
             this.pripominkybutton.Name = "pripominkybutton";
             this.pripominkybutton.Size = new System.Drawing.Size(170, 28);
             this.pripominkybutton.Text = "Připomínky";
             this.pripominkybutton.Click += new System.EventHandler(this.pripominkybutton_Click);
-            //
             // pomocbutton
-            //
             this.pomocbutton.Location = new System.Drawing.Point(196, 260);
             this.pomocbutton.Name = "pomocbutton";
             this.pomocbutton.Size = new System.Drawing.Size(170, 28);
             this.pomocbutton.Text = "Nápověda";
             this.pomocbutton.Click += new System.EventHandler(this.pomocbutton_Click);
-            // 
             // Form1
-            // 
             this.ClientSize = new System.Drawing.Size(1008, 729);
             this.Controls.Add(this.tabControl1);
             this.Controls.Add(this.statusStrip5);
