@@ -17,13 +17,11 @@ namespace Faktura2016.Tests
     {
         static T P<T>(object o, string nazev) { return Pole<T>(o, nazev); }
 
-        // první start s daným licDo; vrací text okna free
-        static Form1 PrvniStart(DateTime licDo, out string okno)
+        // další start programu (licDo nastavené testem, je-li dané); vrací text okna free
+        static Form1 Znovu(Form1 f, DateTime? licDo, out string okno)
         {
-            NovaDatabaze();
-            Settings.Default.Reset();
-            Settings.Default.licDo = licDo;
-            Settings.Default.Save();
+            Zavri(f);
+            if (licDo.HasValue) Settings.Default.licDo = licDo.Value;
             string t = null;
             Odpovez(o =>
             {
@@ -32,7 +30,7 @@ namespace Faktura2016.Tests
                 Klik(o, "okButton");
                 return true;
             });
-            Form1 f = Spust(true);
+            f = Spust(true);
             okno = t;
             return f;
         }
@@ -44,11 +42,12 @@ namespace Faktura2016.Tests
         {
             Bez(() =>
             {
-                string okno;
-                Form1 f = PrvniStart(new DateTime(1, 1, 1), out okno);
-                string den = DateTime.Today.AddDays(5).ToShortDateString();
-                Assert.Contains("do " + den, okno);
+                Form1 f = Spust();
+                string den = DateTime.Today.AddDays(5).ToShortDateString(), okno;
                 Assert.Equal("| Plná funkčnost do " + den, Stav(f));
+                f = Znovu(f, null, out okno);
+                Assert.Contains("do " + den, okno);
+                Assert.Equal(DateTime.Today.AddDays(5), Settings.Default.licDo);
                 Assert.False(Settings.Default.lc);
                 Zavri(f);
             });
@@ -61,7 +60,7 @@ namespace Faktura2016.Tests
             {
                 DateTime vcera = DateTime.Today.AddDays(-1);
                 string okno;
-                Form1 f = PrvniStart(vcera, out okno);
+                Form1 f = Znovu(Spust(), vcera, out okno);
                 Assert.StartsWith("Plná funkčnost skončila " + vcera.ToShortDateString(), okno);
                 Assert.Equal("| Plná funkčnost ukončena " + vcera.ToShortDateString() + "  režim free - nelze tisknout doklady", Stav(f));
                 Assert.True(P<bool>(f, "rezimDemo"));
@@ -165,6 +164,7 @@ namespace Faktura2016.Tests
             ds.Doklad.Clear();
             ds.Radek.Clear();
             Volej(f, "naplnDokladPrehled");
+            P<BindingSource>(f, "dokladPrehledBindingSource").Position = 0;
         }
 
         static void Uhrad(Form1 f, decimal? castka, DateTime datum)
@@ -193,10 +193,11 @@ namespace Faktura2016.Tests
                 Assert.Equal(60m, r["Zbyva"]);
                 Assert.Equal(DateTime.Today.AddDays(-2), r["DatumZ"]);
                 Uhrad(f, null, DateTime.Today);
-                Volej(f, "naplnDokladPrehled");
-                r = (DataRowView)bs.Current;
-                Assert.Equal(100m, r["Uhrazeno"]);
-                Assert.Equal(0m, r["Zbyva"]);
+                Assert.Equal(0m, ((DataRowView)bs.Current)["Zbyva"]);
+                var t = new DataTable();
+                Funkce.naplnDataTable("SELECT Uhrazeno, DatumZ FROM Doklad", t);
+                Assert.Equal(100m, t.Rows[0]["Uhrazeno"]);
+                Assert.Equal(DateTime.Today, t.Rows[0]["DatumZ"]);
                 Zavri(f);
             });
         }
@@ -222,6 +223,7 @@ namespace Faktura2016.Tests
                 Faktura(f, 10m);
                 DateTime od = DateTime.Today.AddDays(-10), @do = DateTime.Today.AddDays(-3);
                 Obdobi(od, @do, "okButton");
+                P<TabControl>(f, "tabControl1").SelectedTab = P<TabPage>(f, "vystaveneDokladyTabPage");
                 P<ComboBox>(f, "filtrDokladDatumComboBox").SelectedItem = "Jiné datum";
                 Cekej();
                 string obdobi = od.ToShortDateString() + "-" + @do.ToShortDateString();
