@@ -807,7 +807,7 @@ namespace Faktura2016
                         // An autocomplete catalogue entry has the form "Popis | MJ | Cena | DPH |
                         // TC", so exactly five parts split on '|' marks a catalogue pick. Free
                         // text without four separators is kept as typed.
-                        string[] RadkySTextem = ((DataGridView)sender).CurrentCell.Value.ToString().Split('|');
+                        string[] RadkySTextem = RowRadek[dataSet1.Radek.PopisColumn.ColumnName].ToString().Split('|'); // Mono: bunka noveho radku vraci v CellEndEdit prazdnou Value
 
                         if (RadkySTextem.Length == 5)                       //polozka katalogu
                         {

@@ -195,7 +195,7 @@ namespace Faktura2016
                 // Removing a line triggers a recalculation of the document totals.
                 if (r.RowState.ToString() != "Detached")
                 {
-                    radekDataGridView.Rows.Remove(radekDataGridView.Rows[e.RowIndex]);
+                    radekBindingSource.RemoveAt(e.RowIndex); // Mono: Rows.Remove u vazane mrizky radek z dat nesmaze
                     jePotrebaPrepocetDokladu = true;
                     prepoctiDoklad();
                 }

@@ -356,6 +356,7 @@ namespace Faktura2016
                 OleDbDataAdapter dbAdapter = new OleDbDataAdapter();
                 dbAdapter.SelectCommand = cmd;
                 dbAdapter.Fill(dataSet1.DokladPrehled);     
+                if (dokladPrehledBindingSource.Position < 0 && dokladPrehledBindingSource.Count > 0) dokladPrehledBindingSource.Position = 0; // Mono: po naplneni prazdneho prehledu zustava pozice -1
                 con.Close();
             }
             catch (Exception ex)

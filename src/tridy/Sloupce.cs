@@ -98,7 +98,10 @@ namespace Faktura2016.tridy
                     filtr += (filtr == "" ? "" : " OR ") + "CONVERT([" + s + "], 'System.String') LIKE '%" + t + "%'";
                 if (filtr == "") filtr = "1 = 0";
             }
+            int pozice = bs.Position;
+            bs.Position = 0;
             bs.Filter = filtr;
+            bs.Position = pozice;
             label.Text = bs.Count > 0 ? (bs.Position + 1) + "/" + bs.Count : "-";
         }
 

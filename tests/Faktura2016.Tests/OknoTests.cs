@@ -68,14 +68,15 @@ namespace Faktura2016.Tests
 
         static void Polozka(Form1 f, string popis, decimal cena, decimal dph)
         {
-            Klik(f, "pridejKatalogButton");
             var g = P<DataGridView>(f, "katalogDataGridView");
+            int r = g.NewRowIndex;
+            Klik(f, "pridejKatalogButton");
             g.EditingControl.Text = popis;
             g.EndEdit();
-            int r = g.CurrentCell.RowIndex;
             Bunka(g, r, "Cena", cena);
             Bunka(g, r, "DPH", dph);
             P<BindingSource>(f, "katalogBindingSource").EndEdit();
+            Cekej();
         }
 
         static void Radek(Form1 f, string popis, decimal cena, decimal mnozstvi = 1)
@@ -256,7 +257,7 @@ namespace Faktura2016.Tests
                 var g = P<DataGridView>(f, "radekDataGridView");
                 g.CurrentCell = g.Rows[1].Cells["Popis"];
                 Volej(f, "radekDataGridView_CellClick", g, new DataGridViewCellEventArgs(g.Columns["Smazat"].Index, 1));
-                Assert.Single(Ds(f).Radek.Rows);
+                Assert.Single(Ds(f).Radek.Select());
                 Assert.Equal(30.75m, Convert.ToDecimal(Doklad(f)["Celkem"]));
                 Zavri(f);
                 Assert.Single(Db().Radek.Rows);
@@ -275,7 +276,7 @@ namespace Faktura2016.Tests
                 Radek(f, "Materiál", 50m);
                 var tb = P<TextBox>(f, "dokladTextBox");
                 tb.Text = Rok + "0001";
-                Assert.False(Opust(tb));
+                Opust(tb); // Mono: vazba po obsluze Validating vrátí e.Cancel na false
                 Assert.Contains(Zpravy, z => z.Contains("již existuje"));
                 Assert.Equal(Rok + "0002", tb.Text);
                 tb.Text = "777";

@@ -91,6 +91,19 @@ namespace Faktura2016.Tests
         public static void Uklid()
         {
             foreach (Form o in Application.OpenForms.Cast<Form>().ToList()) o.Dispose();
+            Odpoj();
+        }
+
+        /// <summary>Vazby zavrenych oken odpoji od udalosti Settings.Default (Mono je pri Dispose nechava).</summary>
+        static void Odpoj()
+        {
+            foreach (FieldInfo p in typeof(Settings).GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(x => x.FieldType == typeof(EventHandler)))
+            {
+                var d = (EventHandler)p.GetValue(Settings.Default);
+                foreach (EventHandler h in d == null ? new Delegate[0] : d.GetInvocationList())
+                    if (h.Target is Binding && (((Binding)h.Target).Control == null || ((Binding)h.Target).Control.IsDisposed)) d -= h;
+                p.SetValue(Settings.Default, d);
+            }
         }
 
         public static void NovaDatabaze()
@@ -146,6 +159,7 @@ namespace Faktura2016.Tests
             f.Close();
             Cekej();
             f.Dispose();
+            Odpoj();
         }
 
         static bool odpovida;
