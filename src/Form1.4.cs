@@ -87,7 +87,7 @@ namespace Faktura2016
         }
         private void dokladPrehledBindingSource_PositionChanged(object sender, EventArgs e)
         {
-            if (dokladPrehledBindingSource.Count > 0)
+            if (dokladPrehledBindingSource.Position >= 0 && dokladPrehledBindingSource.Position < dokladPrehledBindingSource.Count) // Mono: pri Reset po Fill hlasi zmenu pozice jeste mimo seznam
             {
                 smazatDokladPrehledButton.Enabled = true;
                 tiskPrehledDownButton.Enabled = true;

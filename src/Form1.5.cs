@@ -207,6 +207,7 @@ namespace Faktura2016
                         }
 
 
+                        foreach (DataRow ra in dataSet1.Radek.Select()) ra[dataSet1.Radek.DokladColumn] = noveCisloDokladu; // Mono: bez ContainerControl.Validate nepřečísluje dokladTextBox_Validated řádky odpočtu
                         // The next line order number continues from the number of lines now bound.
                         poradiRadku = (short)radekBindingSource.Count;
                         jePotrebaPrepocetDokladu = true;

@@ -1,4 +1,5 @@
-// Stands in for .NET's DataGridView new-row behaviour missing in Mono's grid: AddNew and DefaultValuesNeeded only when the user enters the new row.
+// Stands in for .NET's DataGridView new-row behaviour missing in Mono's grid: AddNew and DefaultValuesNeeded only when the user enters the new row; combo columns show DisplayMember and store ValueMember.
+using System.Collections;
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -56,6 +57,44 @@ namespace Faktura2016
             hloubka++;
             try { return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick); }
             finally { hloubka--; zakaz = z; }
+        }
+
+        object Prevod(int sloupec, object hodnota, bool naText)
+        {
+            DataGridViewComboBoxColumn k = sloupec >= 0 ? Columns[sloupec] as DataGridViewComboBoxColumn : null;
+            IList seznam = k == null ? null : k.DataSource as IList;
+            if (seznam == null || hodnota == null || k.ValueMember == "" || k.DisplayMember == "") return null;
+            foreach (object o in seznam)
+            {
+                PropertyDescriptorCollection v = TypeDescriptor.GetProperties(o);
+                object h = v[k.ValueMember].GetValue(o), t = v[k.DisplayMember].GetValue(o);
+                if (string.Equals(System.Convert.ToString(naText ? h : t), System.Convert.ToString(hodnota)))
+                    return naText ? t : h;
+            }
+            return null;
+        }
+
+        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        {
+            object t = Prevod(e.ColumnIndex, e.Value, true);
+            if (t != null) { e.Value = t; e.FormattingApplied = true; }
+            base.OnCellFormatting(e);
+        }
+
+        class KomboBunka : DataGridViewComboBoxCell
+        {
+            public override object ParseFormattedValue(object text, DataGridViewCellStyle styl, TypeConverter t1, TypeConverter t2)
+            {
+                NovyRadekGrid g = DataGridView as NovyRadekGrid;
+                return (g == null ? null : g.Prevod(ColumnIndex, text, false)) ?? base.ParseFormattedValue(text, styl, t1, t2);
+            }
+        }
+
+        protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
+        {
+            if (e.Column is DataGridViewComboBoxColumn && !(e.Column.CellTemplate is KomboBunka))
+                e.Column.CellTemplate = new KomboBunka();
+            base.OnColumnAdded(e);
         }
 
         protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
