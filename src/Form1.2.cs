@@ -348,6 +348,7 @@ namespace Faktura2016
             if (!File.Exists(MDBsoubor))
             {
                 System.Windows.Forms.MessageBox.Show("Není připojena databáze " + MDBsoubor + " nelze pokračovat", "Informace", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                FormClosing -= Form1_FormClosing; // nic nenačteno, nic se neukládá
                 Application.Exit();
             }
             else

@@ -21,5 +21,17 @@ namespace Faktura2016
 
             InitializeComponent();
         }
+
+        // Mono: ContainerControl.Validate() nic nedělá; jako v .NET ověří aktivní prvek (Validating zapíše jeho vazby, pak Validated)
+        new bool Validate()
+        {
+            Control c = ActiveControl;
+            while (c is ContainerControl && ((ContainerControl)c).ActiveControl != null) c = ((ContainerControl)c).ActiveControl;
+            if (c == null || !c.CausesValidation) return true;
+            System.ComponentModel.CancelEventArgs e = new System.ComponentModel.CancelEventArgs();
+            typeof(Control).GetMethod("OnValidating", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(c, new object[] { e });
+            if (!e.Cancel) typeof(Control).GetMethod("OnValidated", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(c, new object[] { EventArgs.Empty });
+            return !e.Cancel;
+        }
     }
 }

@@ -26,6 +26,7 @@ namespace Faktura2016.tridy
                     // empty part keeps that coordinate.
                     if (rozme.Length >= 4)
                     {
+                        form.StartPosition = FormStartPosition.Manual; // jinak návrhářovo CenterScreen okno po Load vystředí
                         if (rozme[2] != "") form.Left = System.Convert.ToInt16(rozme[2]);
                         if (rozme[3] != "") form.Top = System.Convert.ToInt16(rozme[3]);
                     }

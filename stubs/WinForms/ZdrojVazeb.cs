@@ -19,7 +19,7 @@ namespace Faktura2016
             try
             {
                 foreach (Binding b in CurrencyManager.Bindings)
-                    b.ReadValue();
+                    if (b.Control == null || !b.Control.Focused) b.ReadValue(); // the focused control keeps the text being typed until it is validated
             }
             finally { cte = false; }
         }

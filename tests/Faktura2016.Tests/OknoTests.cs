@@ -186,6 +186,9 @@ namespace Faktura2016.Tests
                 Assert.Same(P<TabPage>(f, "detailFakturyTabPage"), P<TabControl>(f, "tabControl1").SelectedTab);
                 Assert.Equal(Rok + "0001", Doklad(f)["Doklad"]);
                 Assert.Equal(0, Convert.ToInt32(Doklad(f)["Typ"]));
+                var kurz = P<TextBox>(f, "kurzTextBox");
+                kurz.Focus();
+                kurz.Text = "25"; // pole se neopustí (tlačítka lišty fokus neberou): zapíše ho Validate() při uložení
                 Klik(f, "novaFakturaZalohovaDetailButton");
                 Assert.Equal(Rok + "9001", Doklad(f)["Doklad"]);
                 Assert.Equal(1, Convert.ToInt32(Doklad(f)["Typ"]));
@@ -195,6 +198,7 @@ namespace Faktura2016.Tests
                 var d = Db();
                 Assert.Equal(new[] { Rok + "0001", Rok + "0002", Rok + "9001" }, d.Doklad.Rows.Cast<DataRow>().Select(r => r["Doklad"].ToString()).OrderBy(s => s));
                 Assert.Equal(Convert.ToInt32(Rok + "0003"), Convert.ToInt32(d.Majitel[0]["CRada1"]));
+                Assert.Equal(25m, Convert.ToDecimal(d.Doklad.Select("Doklad = '" + Rok + "0001'")[0]["Kurz"]));
             });
         }
 
@@ -515,6 +519,7 @@ namespace Faktura2016.Tests
             {
                 var f = Spust();
                 f.Size = new System.Drawing.Size(900, 700);
+                f.Location = new System.Drawing.Point(70, 20);
                 Volej(f, "Form1_ResizeEnd", null, EventArgs.Empty);
                 var a = P<DataGridView>(f, "adresarDataGridView");
                 var prvni = a.Columns[0];
@@ -534,6 +539,7 @@ namespace Faktura2016.Tests
 
                 f = Spust(true);
                 Assert.Equal(new System.Drawing.Size(900, 700), f.Size);
+                Assert.Equal(new System.Drawing.Point(70, 20), f.Location);
                 a = P<DataGridView>(f, "adresarDataGridView");
                 Assert.Equal(170, a.Columns[0].Width);
                 Assert.Equal(90, a.Columns[1].Width);

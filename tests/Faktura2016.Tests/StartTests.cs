@@ -38,7 +38,7 @@ namespace Faktura2016.Tests
                 var f = new Form1();
                 f.Show();
                 Cekej(300);
-                Assert.Contains(Zpravy, z => z.Contains("Není připojena databáze"));
+                Assert.Contains("Není připojena databáze", Assert.Single(Zpravy));
                 Assert.True(f.IsDisposed);
             });
         }
