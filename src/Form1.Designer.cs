@@ -2679,6 +2679,7 @@ namespace Faktura2016
             this.obrLogoBox.Size = new System.Drawing.Size(300, 150);
             this.obrLogoBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.obrLogoBox.TabStop = false;
+            this.obrLogoBox.WaitOnLoad = true;
             // obrLogoTextBox
             this.obrLogoTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "ObrLogo", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.obrLogoTextBox.ReadOnly = true;
@@ -2713,6 +2714,7 @@ namespace Faktura2016
             this.obrPodpisBox.Size = new System.Drawing.Size(300, 150);
             this.obrPodpisBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.Zoom;
             this.obrPodpisBox.TabStop = false;
+            this.obrPodpisBox.WaitOnLoad = true;
             // obrPodpisTextBox
             this.obrPodpisTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.majitelBindingSource, "ObrPodpis", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.obrPodpisTextBox.ReadOnly = true;

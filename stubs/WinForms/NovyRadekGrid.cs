@@ -1,5 +1,6 @@
-// Stands in for .NET's DataGridView new-row behaviour missing in Mono's grid: AddNew and DefaultValuesNeeded only when the user enters the new row; combo columns show DisplayMember and store ValueMember.
+// Stands in for .NET's DataGridView new-row behaviour missing in Mono's grid: AddNew and DefaultValuesNeeded only when the user enters the new row, dropped when left untyped; combo columns show DisplayMember and store ValueMember.
 using System.Collections;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -10,6 +11,8 @@ namespace Faktura2016
         int hloubka;
         bool poEditaci, zakaz;
         CurrencyManager cm;
+        readonly List<object> netknute = new List<object>();
+        string puvodni;
 
         protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
         {
@@ -97,6 +100,41 @@ namespace Faktura2016
             base.OnColumnAdded(e);
         }
 
+        // A row added on entering the new row that the user leaves without typing is removed, as .NET's
+        // grid cancels it. The grid is then bound anew: Mono's grid loses count of its rows otherwise.
+        protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+        {
+            puvodni = System.Convert.ToString(Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
+            base.OnCellBeginEdit(e);
+        }
+
+        protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
+        {
+            // Mono: the cell holds the typed value only after this event.
+            if (cm != null && e.RowIndex >= 0 && e.RowIndex < cm.Count && System.Convert.ToString(EditingControl != null ? EditingControl.Text : Rows[e.RowIndex].Cells[e.ColumnIndex].Value) != puvodni)
+                netknute.Remove(cm.List[e.RowIndex]);
+            base.OnCellValueChanged(e);
+        }
+
+        protected override void OnLeave(System.EventArgs e)
+        {
+            EndEdit();
+            int pocet = cm == null ? 0 : cm.Count;
+            foreach (object radek in netknute)
+            {
+                int i = cm.List.IndexOf(radek);
+                if (i >= 0) ((IList)DataSource).RemoveAt(i);
+            }
+            netknute.Clear();
+            if (cm != null && cm.Count != pocet)
+            {
+                object zdroj = DataSource;
+                DataSource = null;
+                DataSource = zdroj;
+            }
+            base.OnLeave(e);
+        }
+
         protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
         {
             if (cm != null && (zakaz || cm.Count != NewRowIndex))
@@ -105,6 +143,7 @@ namespace Faktura2016
             base.OnUserAddedRow(e);
             if (cm == null)
                 return;
+            netknute.Add(cm.Current);
             OnDefaultValuesNeeded(new DataGridViewRowEventArgs(Rows[NewRowIndex]));
             if (sloupec >= 0 && CurrentCell != null && CurrentCell.ColumnIndex != sloupec)
                 CurrentCell = Rows[CurrentCell.RowIndex].Cells[sloupec];

@@ -259,6 +259,10 @@ namespace Faktura2016.Tests
                 Assert.Equal(0m, Convert.ToDecimal(Doklad(f)["Zaokrouhleni"]));
 
                 var g = P<DataGridView>(f, "radekDataGridView");
+                g.Focus();
+                g.CurrentCell = g.Rows[g.NewRowIndex].Cells["Popis"]; // jen vstup na nový řádek, bez psaní
+                P<TextBox>(f, "komentarTextBox").Focus();
+                Cekej();
                 g.CurrentCell = g.Rows[1].Cells["Popis"];
                 Volej(f, "radekDataGridView_CellClick", g, new DataGridViewCellEventArgs(g.Columns["Smazat"].Index, 1));
                 Assert.Single(Ds(f).Radek.Select());
