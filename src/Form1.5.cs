@@ -94,12 +94,13 @@ namespace Faktura2016
                         decimal sumaVsechDPH = 0;
                         decimal sumaVsechDPH0 = 0;
                         decimal sumaVsechDPH10 = 0;
+                        decimal sumaVsechDPH12 = 0;
                         decimal sumaVsechDPH15 = 0;
                         decimal sumaVsechDPH21 = 0; 
                         // Each copied line gets the new document number and a fresh IDRadek so it
                         // does not clash with the advance's own line. Gross totals are summed
-                        // overall and per VAT rate; any rate other than 0, 10, 15 or 21 counts
-                        // only toward the overall sum.
+                        // overall and per VAT rate; any rate other than 0, 10, 12, 15 or 21
+                        // counts only toward the overall sum.
                         foreach(DataRow poleRadku in foundRows)
                         {
                             poleRadku[dataSet1.Radek.DokladColumn.ColumnName] = radek[dataSet1.Doklad.DokladColumn.ColumnName].ToString();
@@ -111,6 +112,9 @@ namespace Faktura2016
                                     break;
                                 case 10:
                                     sumaVsechDPH10 += Convert.ToDecimal(poleRadku[dataSet1.Radek.CelkemSDPHColumn.ColumnName]);
+                                    break;
+                                case 12:
+                                    sumaVsechDPH12 += Convert.ToDecimal(poleRadku[dataSet1.Radek.CelkemSDPHColumn.ColumnName]);
                                     break;
                                 case 15:
                                     sumaVsechDPH15 += Convert.ToDecimal(poleRadku[dataSet1.Radek.CelkemSDPHColumn.ColumnName]);
@@ -128,7 +132,7 @@ namespace Faktura2016
                         // per VAT rate that has a nonzero total, so each rate's base is reduced
                         // separately. E.g. lines of 1210 at 21 % and 110 at 10 % give deductions
                         // of -1210 at 21 % and -110 at 10 %. Poradi 990 to 993 keeps these lines
-                        // after the copied items, in rate order.
+                        // after the copied items, in rate order (12 % shares 991 with 10 %).
                         if (jeToZalohaDD && Settings.Default.PlatceDPH)
                         {
                             if (sumaVsechDPH0 != 0)
@@ -153,6 +157,20 @@ namespace Faktura2016
                                 radek2[dataSet1.Radek.MnozstviColumn.ColumnName] = 1;
                                 radek2[dataSet1.Radek.CenaMJColumn.ColumnName] = (sumaVsechDPH10 * -1);
                                 radek2[dataSet1.Radek.DPHColumn.ColumnName] = 10;
+                                radek2[dataSet1.Radek.TCColumn.ColumnName] = 1;
+                                radek2[dataSet1.Radek.MJColumn.ColumnName] = "";
+                                radek2[dataSet1.Radek.PopisColumn.ColumnName] = "Odpočet zálohy VS : " + puvodniDoklad;
+                                radek2[dataSet1.Radek.PoradiColumn.ColumnName] = 991;
+                                dataSet1.Radek.Rows.Add(radek2);
+                            }
+                            if (sumaVsechDPH12 != 0)
+                            {
+                                DataRow radek2 = dataSet1.Radek.NewRow();
+                                radek2["IDRadek"] = Guid.NewGuid();
+                                radek2["DOklad"] = puvodniDoklad;
+                                radek2[dataSet1.Radek.MnozstviColumn.ColumnName] = 1;
+                                radek2[dataSet1.Radek.CenaMJColumn.ColumnName] = (sumaVsechDPH12 * -1);
+                                radek2[dataSet1.Radek.DPHColumn.ColumnName] = 12;
                                 radek2[dataSet1.Radek.TCColumn.ColumnName] = 1;
                                 radek2[dataSet1.Radek.MJColumn.ColumnName] = "";
                                 radek2[dataSet1.Radek.PopisColumn.ColumnName] = "Odpočet zálohy VS : " + puvodniDoklad;
@@ -511,10 +529,11 @@ namespace Faktura2016
         }
         private void adresarTabPage_Leave(object sender, EventArgs e)
         {
-            // Moving past the last row ends any pending edit in the address book when the tab is
-            // left.
+            // Leaving the tab ends any pending edit in the address book (Mono does not end it on a
+            // move to the row it is already on).
             adresarBindingSource.MoveLast();
             adresarBindingSource.MoveNext();
+            adresarBindingSource.EndEdit();
         }
 
         private void hledejKatalogTextBox_KeyDown(object sender, KeyEventArgs e)

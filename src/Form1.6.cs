@@ -413,6 +413,7 @@ namespace Faktura2016
         {
             if (System.IO.File.Exists(Application.StartupPath + "\\radek.xml")) {
                 if(MessageBox.Show ("Načíst položky ze schránky","Dotaz",MessageBoxButtons.YesNo,MessageBoxIcon.Question)==DialogResult.Yes) {
+                    radekDataGridView.EndEdit();                                                        // otevřený editor nového řádku by se zapsal na načtenou položku
                     dataSet1.Radek.ReadXml(Application.StartupPath + "\\radek.xml");
                     DataRow r;
                     r = ((DataRowView)this.dokladBindingSource.Current).Row;
@@ -422,6 +423,7 @@ namespace Faktura2016
                         s["IDRadek"]= System.Guid.NewGuid();
                         s["Doklad"] = r["Doklad"].ToString();
                     }
+                    poradiRadku = (short)(Convert.ToInt32(dataSet1.Radek.Compute("MAX(Poradi)", "")) + 1);  // další řádky až za načtenými
                     jePotrebaPrepocetDokladu = true;
                     prepoctiDoklad();
                 }
@@ -480,12 +482,12 @@ namespace Faktura2016
 
         private void CZFormulareMenuItem_Click(object sender, EventArgs e)
         {
-            Faktura2016.Properties.Settings.Default.USForm = !Faktura2016.Properties.Settings.Default.USForm;
+            Faktura2016.Properties.Settings.Default.USForm = false;
         }
 
         private void USFormulareMenuItem_Click(object sender, EventArgs e)
         {
-            Faktura2016.Properties.Settings.Default.USForm = !Faktura2016.Properties.Settings.Default.USForm;
+            Faktura2016.Properties.Settings.Default.USForm = true;
         }
 
         private void detailContextMenuStrip_Opening(object sender, System.ComponentModel.CancelEventArgs e)
@@ -588,6 +590,8 @@ namespace Faktura2016
         private void DPH2024Button_Click(object sender, EventArgs e)
         {
             if(MessageBox.Show ("Změnit hromadně sazbu DPH z 10% a 15% na 12% u všech položek?","Dotaz",MessageBoxButtons.YesNo,MessageBoxIcon.Question)==DialogResult.Yes) {
+                katalogBindingSource.EndEdit();                                                         // položky z této relace se nejdřív uloží, Fill by je zahodil
+                katalogTableAdapter.Update(this.dataSet1.Katalog);
                 Faktura2016.tridy.SQLDotazy.DPH2024();
                 katalogTableAdapter.Fill(this.dataSet1.Katalog);
             }

@@ -167,10 +167,12 @@ namespace Faktura2016.Tests
 
                 f = Spust(true);
                 Zalozka(f, "tabPage4");
+                Polozka(f, "Podložka", 1m, 10m); // ještě neuložená
                 Klik(f, "DPH2024Button");
                 var dph = Ds(f).Katalog.Rows.Cast<DataRow>().ToDictionary(r => (string)r["Popis"], r => Convert.ToDecimal(r["DPH"]));
-                Assert.Equal(2, dph.Count);
+                Assert.Equal(3, dph.Count);
                 Assert.Equal(12m, dph["Šroubek"]);
+                Assert.Equal(12m, dph["Podložka"]);
                 Assert.Equal(21m, dph["Vrut"]);
                 Zavri(f);
             });
@@ -214,10 +216,13 @@ namespace Faktura2016.Tests
                 Zalozka(f, "adresarTabPage");
                 Firma(f, "Alfa s.r.o.", "Praha", "11111111");
                 Firma(f, "Alfabet a.s.", "Brno", "33333333");
+                Klik(f, "PridejFirmuButton");
+                Pis(f, "firmaNazevTextBox1", "Gama v.o.s."); // bez EndEdit: záznam ukončí opuštění adresáře
                 Klik(f, "novaFakturaButton");
                 Zalozka(f, "detailFakturyTabPage");
                 Volej(f, "tabPage1_Enter", null, EventArgs.Empty);
                 var box = P<AutoCompleteTextbox>(f, "dokladICOTextBox");
+                Assert.Contains(box.AutoCompleteList, s => s.StartsWith("Gama v.o.s."));
                 box.Text = "lfab";
                 Volej(box, "OnKeyDown", new KeyEventArgs(Keys.Down));
                 Volej(box, "OnKeyDown", new KeyEventArgs(Keys.Return));
@@ -335,13 +340,20 @@ namespace Faktura2016.Tests
                 Klik(f, "exportPoložekToolStripMenuItem");
                 Assert.True(File.Exists(soubor));
                 Klik(f, "novaFakturaDetailButton");
+                var g = P<DataGridView>(f, "radekDataGridView");
+                g.Focus();
+                g.CurrentCell = g.Rows[0].Cells["Popis"]; // kurzor v novém řádku jako po výběru odběratele
+                g.BeginEdit(true);
                 Klik(f, "importPolozekMenuItem");
                 var radky = Ds(f).Radek.Rows.Cast<DataRow>().ToList();
-                Assert.Equal(2, radky.Count);
                 Assert.All(radky, r => Assert.Equal(Rok + "0002", r["Doklad"].ToString()));
                 Assert.Equal(250m, Convert.ToDecimal(Doklad(f)["Celkem"]));
+                P<TextBox>(f, "komentarTextBox").Focus();
+                Cekej();
+                Radek(f, "Doprava", 10m);
                 Zavri(f);
-                Assert.Equal(4, Db().Radek.Rows.Count);
+                var ulozene = Db().Radek.Select("Doklad = '" + Rok + "0002'").OrderBy(r => Convert.ToInt32(r["Poradi"])).Select(r => r["Poradi"] + " " + r["Popis"]);
+                Assert.Equal(new[] { "1 Práce", "2 Materiál", "3 Doprava" }, ulozene);
                 File.Delete(soubor);
             });
         }
@@ -495,6 +507,7 @@ namespace Faktura2016.Tests
                 var f = Spust();
                 Klik(f, "novaZalohovaFakturaButton");
                 Radek(f, "Záloha na dílo", 1000m);
+                NovyRadek(P<DataGridView>(f, "radekDataGridView"), P<BindingSource>(f, "radekBindingSource"), "Popis", "Záloha na materiál", "CenaMJ", 224m, "DPHSloupec", 12m);
                 Zalozka(f, "vystaveneDokladyTabPage");
                 var bs = P<BindingSource>(f, "dokladPrehledBindingSource");
                 Assert.False(P<ToolStripButton>(f, "vyuctovatButton").Enabled);
@@ -503,8 +516,10 @@ namespace Faktura2016.Tests
                 Klik(f, "vyuctovatButton");
                 Assert.Equal(Rok + "0001", Doklad(f)["Doklad"]);
                 Assert.Equal(Rok + "9001", Doklad(f)["DokladVazba"]);
-                var odpocet = Ds(f).Radek.Rows.Cast<DataRow>().Single(r => r["Popis"].ToString().StartsWith("Odpočet zálohy"));
-                Assert.Equal(-1000m, Convert.ToDecimal(odpocet["CelkemSDPH"]));
+                var odpocty = Ds(f).Radek.Rows.Cast<DataRow>().Where(r => r["Popis"].ToString().StartsWith("Odpočet zálohy"))
+                    .ToDictionary(r => Convert.ToDecimal(r["DPH"]), r => Convert.ToDecimal(r["CelkemSDPH"]));
+                Assert.Equal(-1000m, odpocty[21m]);
+                Assert.Equal(-224m, odpocty[12m]);
                 Assert.Equal(0m, Convert.ToDecimal(Doklad(f)["Celkem"]));
 
                 Zalozka(f, "vystaveneDokladyTabPage");

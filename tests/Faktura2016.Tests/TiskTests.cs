@@ -148,6 +148,8 @@ namespace Faktura2016.Tests
                 Pomocnik.Klik(f, "CZFormulareMenuItem");
                 Tiskni(f, () => Pomocnik.Volej(f, "tiskPrehledDownButton_DropDownOpening", null, EventArgs.Empty));
                 Assert.StartsWith("Faktura ", titulek);
+                Pomocnik.Klik(f, "CZFormulareMenuItem"); // české už zaškrtnuté: zůstanou české
+                Assert.False(Settings.Default.USForm);
                 Pomocnik.Zavri(f);
             });
         }
