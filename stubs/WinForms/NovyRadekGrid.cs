@@ -100,8 +100,8 @@ namespace Faktura2016
             base.OnColumnAdded(e);
         }
 
-        // A row added on entering the new row that the user leaves without typing is removed, as .NET's
-        // grid cancels it. The grid is then bound anew: Mono's grid loses count of its rows otherwise.
+        // A row added on entering the new row that is left or validated without typing is removed, as
+        // .NET's grid cancels it. The grid is then bound anew: Mono's grid loses count of its rows otherwise.
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
         {
             puvodni = System.Convert.ToString(Rows[e.RowIndex].Cells[e.ColumnIndex].Value);
@@ -118,6 +118,18 @@ namespace Faktura2016
 
         protected override void OnLeave(System.EventArgs e)
         {
+            Uklid();
+            base.OnLeave(e);
+        }
+
+        protected override void OnValidating(CancelEventArgs e)
+        {
+            Uklid();
+            base.OnValidating(e);
+        }
+
+        void Uklid()
+        {
             EndEdit();
             int pocet = cm == null ? 0 : cm.Count;
             foreach (object radek in netknute)
@@ -132,7 +144,6 @@ namespace Faktura2016
                 DataSource = null;
                 DataSource = zdroj;
             }
-            base.OnLeave(e);
         }
 
         protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
