@@ -692,8 +692,8 @@ namespace Faktura2016
             {
                 string zdroj = ((DataGridView)sender).CurrentCell.OwningColumn.DataPropertyName;
                 if (zdroj == "MJ") Properties.Settings.Default.MJ = ((DataGridView)sender).CurrentCell.Value.ToString();
-                if (zdroj == "DPH") Properties.Settings.Default.DPH = System.Convert.ToDecimal(((DataGridView)sender).CurrentCell.Value.ToString());
-                if (zdroj == "TC") Properties.Settings.Default.TC = System.Convert.ToInt16(((DataGridView)sender).CurrentCell.Value.ToString());
+                if (zdroj == "DPH" && Convert.ToString(((DataGridView)sender).CurrentCell.Value) != "") Properties.Settings.Default.DPH = System.Convert.ToDecimal(((DataGridView)sender).CurrentCell.Value.ToString());
+                if (zdroj == "TC" && Convert.ToString(((DataGridView)sender).CurrentCell.Value) != "") Properties.Settings.Default.TC = System.Convert.ToInt16(((DataGridView)sender).CurrentCell.Value.ToString());
             }
         }
 
@@ -787,12 +787,12 @@ namespace Faktura2016
                 if (zdroj == "MJ") Properties.Settings.Default.MJ = ((DataGridView)sender).CurrentCell.Value.ToString();
                 if (zdroj == "DPH")
                 {
-                    Properties.Settings.Default.DPH = System.Convert.ToDecimal(((DataGridView)sender).CurrentCell.Value.ToString());
+                    if (Convert.ToString(((DataGridView)sender).CurrentCell.Value) != "") Properties.Settings.Default.DPH = System.Convert.ToDecimal(((DataGridView)sender).CurrentCell.Value.ToString());
                     jePotrebaPrepocetDokladu = true;
                 }
                 if (zdroj == "TC") 
                 {
-                    Properties.Settings.Default.TC = System.Convert.ToInt16(((DataGridView)sender).CurrentCell.Value.ToString());
+                    if (Convert.ToString(((DataGridView)sender).CurrentCell.Value) != "") Properties.Settings.Default.TC = System.Convert.ToInt16(((DataGridView)sender).CurrentCell.Value.ToString());
                     jePotrebaPrepocetDokladu = true;
                 }
                 if (zdroj == "CenaMJ" | zdroj == "Mnozstvi")

@@ -587,6 +587,10 @@ namespace Faktura2016
                 // parse a stale file.
                 return false;
             }
+            finally
+            {
+                stahnout.Dispose();
+            }
         }
 
         private void iCOTextBox_Validated(object sender, EventArgs e)

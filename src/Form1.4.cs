@@ -43,6 +43,7 @@ namespace Faktura2016
                 provozovnaPSCTextBox.Enabled = false;
                 provozovnaStatTextBox.Enabled = false;
                 provozovnaUliceTextBox.Enabled = false;
+                poznTextBox.Enabled = false;
             }
             else
             {
@@ -666,7 +667,7 @@ namespace Faktura2016
         {
             int cisloRadku = e.RowIndex;
             int cisloSloupce = e.ColumnIndex;
-            if (cisloSloupce > -1)
+            if (cisloSloupce > -1 && cisloRadku > -1)
             {
                 string nazevSloupce = dokladPrehledDataGridView.Columns[cisloSloupce].DataPropertyName.ToString();
                 DataGridViewRow row = dokladPrehledDataGridView.Rows[e.RowIndex];

@@ -139,7 +139,7 @@ namespace Faktura2016
                             {
                                 DataRow radek2 = dataSet1.Radek.NewRow();
                                 radek2["IDRadek"] = Guid.NewGuid();
-                                radek2["DOklad"] = puvodniDoklad;
+                                radek2["DOklad"] = noveCisloDokladu;
                                 radek2[dataSet1.Radek.MnozstviColumn.ColumnName] = 1;
                                 radek2[dataSet1.Radek.CenaMJColumn.ColumnName] = (sumaVsechDPH0 * -1);
                                 radek2[dataSet1.Radek.DPHColumn.ColumnName] = 0;
@@ -153,7 +153,7 @@ namespace Faktura2016
                             {
                                 DataRow radek2 = dataSet1.Radek.NewRow();
                                 radek2["IDRadek"] = Guid.NewGuid();
-                                radek2["DOklad"] = puvodniDoklad;
+                                radek2["DOklad"] = noveCisloDokladu;
                                 radek2[dataSet1.Radek.MnozstviColumn.ColumnName] = 1;
                                 radek2[dataSet1.Radek.CenaMJColumn.ColumnName] = (sumaVsechDPH10 * -1);
                                 radek2[dataSet1.Radek.DPHColumn.ColumnName] = 10;
@@ -167,7 +167,7 @@ namespace Faktura2016
                             {
                                 DataRow radek2 = dataSet1.Radek.NewRow();
                                 radek2["IDRadek"] = Guid.NewGuid();
-                                radek2["DOklad"] = puvodniDoklad;
+                                radek2["DOklad"] = noveCisloDokladu;
                                 radek2[dataSet1.Radek.MnozstviColumn.ColumnName] = 1;
                                 radek2[dataSet1.Radek.CenaMJColumn.ColumnName] = (sumaVsechDPH12 * -1);
                                 radek2[dataSet1.Radek.DPHColumn.ColumnName] = 12;
@@ -181,7 +181,7 @@ namespace Faktura2016
                             {
                                 DataRow radek2 = dataSet1.Radek.NewRow();
                                 radek2["IDRadek"] = Guid.NewGuid();
-                                radek2["DOklad"] = puvodniDoklad;
+                                radek2["DOklad"] = noveCisloDokladu;
                                 radek2[dataSet1.Radek.MnozstviColumn.ColumnName] = 1;
                                 radek2[dataSet1.Radek.CenaMJColumn.ColumnName] = (sumaVsechDPH15 * -1);
                                 radek2[dataSet1.Radek.DPHColumn.ColumnName] = 15;
@@ -195,7 +195,7 @@ namespace Faktura2016
                             {
                                 DataRow radek2 = dataSet1.Radek.NewRow();
                                 radek2["IDRadek"] = Guid.NewGuid();
-                                radek2["DOklad"] = puvodniDoklad;
+                                radek2["DOklad"] = noveCisloDokladu;
                                 radek2[dataSet1.Radek.MnozstviColumn.ColumnName] = 1;
                                 radek2[dataSet1.Radek.CenaMJColumn.ColumnName] = (sumaVsechDPH21 * -1);
                                 radek2[dataSet1.Radek.DPHColumn.ColumnName] = 21;
@@ -213,7 +213,7 @@ namespace Faktura2016
                             // line of -5000.
                             DataRow radek2 = dataSet1.Radek.NewRow();
                             radek2["IDRadek"] = Guid.NewGuid();
-                            radek2["DOklad"] = puvodniDoklad;
+                            radek2["DOklad"] = noveCisloDokladu;
                             radek2[dataSet1.Radek.MnozstviColumn.ColumnName] = 1;
                             radek2[dataSet1.Radek.CenaMJColumn.ColumnName] = (sumaVsechDPH * -1);
                             radek2[dataSet1.Radek.DPHColumn.ColumnName] = 0;
@@ -225,7 +225,6 @@ namespace Faktura2016
                         }
 
 
-                        foreach (DataRow ra in dataSet1.Radek.Select()) ra[dataSet1.Radek.DokladColumn] = noveCisloDokladu; // Mono: bez ContainerControl.Validate nepřečísluje dokladTextBox_Validated řádky odpočtu
                         // The next line order number continues from the number of lines now bound.
                         poradiRadku = (short)radekBindingSource.Count;
                         jePotrebaPrepocetDokladu = true;
@@ -270,6 +269,8 @@ namespace Faktura2016
             if (filtrDokladUhradaComboBox.Text != "Vše") vymazatFiltrButton.Visible = true;
 
             dataSet1.DokladPrehled.Clear();
+            OleDbConnection con;
+            con = new OleDbConnection();
             try
             {
                 // Turns the named period into the ZobrazOd and ZobrazDo bounds. "Jiné datum" has
@@ -329,8 +330,6 @@ namespace Faktura2016
 
                 obdobiLabel.Text = Settings.Default.ZobrazOd.ToShortDateString() + "-" + Settings.Default.ZobrazDo.ToShortDateString();
 
-                OleDbConnection con;
-                con = new OleDbConnection();
                 con.ConnectionString = Settings.Default.Faktura2016ConnectionString;
                 con.Open();
                 OleDbCommand cmd = con.CreateCommand();
@@ -380,6 +379,7 @@ namespace Faktura2016
             }
             catch (Exception ex)
             {
+                con.Close();
                 // On any load failure the error is only shown; the overview stays empty because it
                 // was cleared above.
                 MessageBox.Show(ex.Message, "Načtení tabulky 'Doklad'");

@@ -204,11 +204,11 @@ namespace Faktura2016
             }
             catch (WebException ex)
             {
-                if (rucne) Console.WriteLine("Při připojování k internetu došlo k chybě : {0}", ex.ToString());
+                if (rucne) MessageBox.Show("Při připojování k internetu došlo k chybě : " + ex.Message, "Aktualizace", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
-                if (rucne) Console.WriteLine("Při připojování k internetu došlo k chybě : {0}", ex.ToString());
+                if (rucne) MessageBox.Show("Při připojování k internetu došlo k chybě : " + ex.Message, "Aktualizace", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             this.Cursor = Cursors.Default;
         }

@@ -3023,9 +3023,9 @@ namespace Faktura2016
             string cisloDokladu = "-";
             if (klic != "")
             {
+                System.Data.OleDb.OleDbConnection spojeni = new System.Data.OleDb.OleDbConnection();
                 try
                 {
-                    System.Data.OleDb.OleDbConnection spojeni = new System.Data.OleDb.OleDbConnection();
                     spojeni.ConnectionString = Settings.Default.Faktura2016ConnectionString;
                     spojeni.Open();
                     System.Data.OleDb.OleDbCommand prikaz = spojeni.CreateCommand();
@@ -3037,6 +3037,7 @@ namespace Faktura2016
                     if (tabulka.Rows.Count > 0) cisloDokladu = tabulka.Rows[0]["Doklad"].ToString();
                 }
                 catch (Exception ex) { ; }
+                finally { spojeni.Close(); }
             }
             return cisloDokladu;
         }

@@ -8,7 +8,7 @@ namespace Faktura2016
 {
     /// <summary>
     /// Static helper. Every call opens its own OLE DB connection from the saved connection string
-    /// and leaves it to the reader to close.
+    /// and leaves it to the reader to close; a failed query closes it at once.
     /// </summary>
     internal class Funkce
     {
@@ -28,8 +28,16 @@ namespace Faktura2016
             System.Data.OleDb.OleDbDataReader reader;
             // Closing the reader also closes the connection, so the connection lives exactly as
             // long as the reader.
-            reader = cmd.ExecuteReader(System.Data.CommandBehavior.CloseConnection); // po zavreni readeru zavre i spojeni
-            dt.Load(reader);
+            try
+            {
+                reader = cmd.ExecuteReader(System.Data.CommandBehavior.CloseConnection); // po zavreni readeru zavre i spojeni
+                dt.Load(reader);
+            }
+            catch
+            {
+                ConnWEB.Close();
+                throw;
+            }
         }
 
 

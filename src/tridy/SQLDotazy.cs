@@ -86,9 +86,7 @@ namespace Faktura2016.tridy
             {
                 myConnection.Open();
                 OleDbCommand myCommand = myConnection.CreateCommand();
-                // An UPDATE returns no result row, so ExecuteScalar yields null and the ToString
-                // call throws; the catch swallows it and "" is returned even though the update has
-                // already been applied.
+                // Returns the number of changed rows ("0" for a missing key); "" means the update failed.
                 string sql = "UPDATE AppInfo   " +
                     "SET   [Value] = ?  "+
                     "WHERE  (Property=?)";
@@ -97,7 +95,7 @@ namespace Faktura2016.tridy
                 // before the key to match "SET [Value] = ?" before "WHERE (Property=?)".
                 myCommand.Parameters.AddWithValue("@hodnota", hodnota ?? "");
                 myCommand.Parameters.AddWithValue("@klic", klic ?? "");
-                vysledek = ((String)myCommand.ExecuteScalar().ToString());
+                vysledek = myCommand.ExecuteNonQuery().ToString();
 
             }
             catch (System.Exception ex)
@@ -133,7 +131,7 @@ namespace Faktura2016.tridy
                 myCommand.CommandText = sql;
                 myCommand.Parameters.AddWithValue("@klic", klic ?? "");
                 myCommand.Parameters.AddWithValue("@hodnota", hodnota ?? "");
-                vysledek = ((String)myCommand.ExecuteScalar().ToString());
+                vysledek = myCommand.ExecuteNonQuery().ToString();
 
             }
             catch (System.Exception ex)
@@ -194,7 +192,7 @@ namespace Faktura2016.tridy
                     "SET   tc = 1  " +
                     "WHERE  (tc<>0)and(tc<>1)and(tc<>2)";
                 myCommand.CommandText = sql;
-                vysledek = ((String)myCommand.ExecuteScalar().ToString());
+                vysledek = myCommand.ExecuteNonQuery().ToString();
 
             }
             catch (System.Exception ex)
@@ -227,7 +225,7 @@ namespace Faktura2016.tridy
                     "SET   DPH = 12  " +
                     "WHERE  (dph=10)or(dph=15)";
                 myCommand.CommandText = sql;
-                vysledek = ((String)myCommand.ExecuteScalar().ToString());
+                vysledek = myCommand.ExecuteNonQuery().ToString();
 
             }
             catch (System.Exception ex)

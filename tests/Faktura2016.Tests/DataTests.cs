@@ -204,7 +204,8 @@ namespace Faktura2016.Tests
                 SQLDotazy.PridejAppInfo("pokus", "A;B");
                 Assert.True(SQLDotazy.ExistujeAppInfo("pokus"));
                 Assert.Equal("A;B", SQLDotazy.vratAppInfo("pokus"));
-                SQLDotazy.nastavAppInfo("pokus", "C");
+                Assert.Equal("1", SQLDotazy.nastavAppInfo("pokus", "C"));
+                Assert.Equal("0", SQLDotazy.nastavAppInfo("neni", "C"));
                 Assert.Equal("C", SQLDotazy.vratAppInfo("pokus"));
                 Assert.Equal("1.0.0.0", SQLDotazy.vratAppInfo("version"));
                 Assert.Equal(1, SQLDotazy.vratPoradiRadku("neni"));

@@ -268,6 +268,10 @@ namespace Faktura2016.Tests
                 g.CurrentCell = g.Rows[g.NewRowIndex].Cells["Popis"]; // jen vstup na nový řádek, bez psaní
                 P<TextBox>(f, "komentarTextBox").Focus();
                 Cekej();
+                g.CurrentCell = g.Rows[1].Cells["DPHSloupec"];
+                g.CurrentCell.Value = DBNull.Value; // vymazaná sazba, jak ji zapíše .NET
+                Volej(f, "radekDataGridView_CellEndEdit", g, new DataGridViewCellEventArgs(g.CurrentCell.ColumnIndex, 1));
+                Assert.Equal(21m, Settings.Default.DPH);
                 g.CurrentCell = g.Rows[1].Cells["Popis"];
                 Volej(f, "radekDataGridView_CellClick", g, new DataGridViewCellEventArgs(g.Columns["Smazat"].Index, 1));
                 Assert.Single(Ds(f).Radek.Select());
@@ -477,6 +481,7 @@ namespace Faktura2016.Tests
                 Assert.Equal("Alfa s.r.o.", ((DataRowView)bs.Current)["FirmaNazev"]);
                 Settings.Default.HledatKatalogBezFiltru = false;
 
+                Volej(f, "dokladPrehledDataGridView_CellFormatting", g, new DataGridViewCellFormattingEventArgs(0, -1, "Doklad", typeof(string), new DataGridViewCellStyle())); // záhlaví sloupce
                 var celkem = g.Columns.Cast<DataGridViewColumn>().First(c => c.DataPropertyName == "Celkem");
                 g.CurrentCell = g.Rows[0].Cells[celkem.Index];
                 Klik(f, "soucetMenuItem");
@@ -520,6 +525,7 @@ namespace Faktura2016.Tests
                     .ToDictionary(r => Convert.ToDecimal(r["DPH"]), r => Convert.ToDecimal(r["CelkemSDPH"]));
                 Assert.Equal(-1000m, odpocty[21m]);
                 Assert.Equal(-224m, odpocty[12m]);
+                Assert.All(Ds(f).Radek.Select(), r => Assert.Equal(Rok + "0001", r["Doklad"]));
                 Assert.Equal(0m, Convert.ToDecimal(Doklad(f)["Celkem"]));
 
                 Zalozka(f, "vystaveneDokladyTabPage");
