@@ -296,7 +296,7 @@ namespace Faktura2016
             this.smazatFirmuButton = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator1 = new System.Windows.Forms.ToolStripSeparator();
             this.toolStripLabel1 = new System.Windows.Forms.ToolStripLabel();
-            this.HeldejFirmuTextBox = new System.Windows.Forms.ToolStripTextBox();
+            this.HledejFirmuTextBox = new System.Windows.Forms.ToolStripTextBox();
             this.vymazatHledaniFirmyButton = new System.Windows.Forms.ToolStripButton();
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.GDPRButton = new System.Windows.Forms.ToolStripButton();
@@ -1839,7 +1839,7 @@ namespace Faktura2016
             this.smazatFirmuButton,
             this.toolStripSeparator1,
             this.toolStripLabel1,
-            this.HeldejFirmuTextBox,
+            this.HledejFirmuTextBox,
             this.vymazatHledaniFirmyButton,
             this.toolStripSeparator2,
             this.GDPRButton});
@@ -1857,13 +1857,13 @@ namespace Faktura2016
             // toolStripLabel1
             this.toolStripLabel1.Name = "toolStripLabel1";
             this.toolStripLabel1.Text = "Hledat:";
-            // HeldejFirmuTextBox
-            this.HeldejFirmuTextBox.Name = "HeldejFirmuTextBox";
-            this.HeldejFirmuTextBox.Size = new System.Drawing.Size(200, 25);
-            this.HeldejFirmuTextBox.TextBox.MinimumSize = new System.Drawing.Size(200, 0);
-            this.HeldejFirmuTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HeldejFirmuTextBox_KeyDown);
-            this.HeldejFirmuTextBox.KeyUp += new System.Windows.Forms.KeyEventHandler(this.HeldejFirmuTextBox_KeyUp);
-            this.HeldejFirmuTextBox.TextChanged += new System.EventHandler(this.HeldejFirmuTextBox_TextChanged);
+            // HledejFirmuTextBox
+            this.HledejFirmuTextBox.Name = "HledejFirmuTextBox";
+            this.HledejFirmuTextBox.Size = new System.Drawing.Size(200, 25);
+            this.HledejFirmuTextBox.TextBox.MinimumSize = new System.Drawing.Size(200, 0);
+            this.HledejFirmuTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.HledejFirmuTextBox_KeyDown);
+            this.HledejFirmuTextBox.KeyUp += new System.Windows.Forms.KeyEventHandler(this.HledejFirmuTextBox_KeyUp);
+            this.HledejFirmuTextBox.TextChanged += new System.EventHandler(this.HledejFirmuTextBox_TextChanged);
             // vymazatHledaniFirmyButton
             this.vymazatHledaniFirmyButton.Visible = false;
             this.vymazatHledaniFirmyButton.Name = "vymazatHledaniFirmyButton";
@@ -3285,7 +3285,7 @@ namespace Faktura2016
         private System.Windows.Forms.Button filtrZrusButton;
         private System.Windows.Forms.GroupBox groupBox11;
         private System.Windows.Forms.Button vymazatFiltrButton;
-        private System.Windows.Forms.ToolStripTextBox HeldejFirmuTextBox;
+        private System.Windows.Forms.ToolStripTextBox HledejFirmuTextBox;
         private System.Windows.Forms.ToolStripLabel toolStripLabel1;
         private System.Windows.Forms.ToolStripButton vymazatHledaniFirmyButton;
         private System.Windows.Forms.ToolStripLabel toolStripLabel2;

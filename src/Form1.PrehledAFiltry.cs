@@ -474,22 +474,22 @@ namespace Faktura2016
         }
 
 
-        private void HeldejFirmuTextBox_KeyDown(object sender, KeyEventArgs e)
+        private void HledejFirmuTextBox_KeyDown(object sender, KeyEventArgs e)
         {
             ToolStripStatusLabel ff = new ToolStripStatusLabel();
             // HledejKeyDown gets a copy of the search text in a separate TextBox, so anything it
             // does to that box does not reach the visible one.
             TextBox localTBox = new TextBox();
-            localTBox.Text = this.HeldejFirmuTextBox.Text;
+            localTBox.Text = this.HledejFirmuTextBox.Text;
 
             Faktura2016.tridy.Sloupce.HledejKeyDown(e, adresarDataGridView, adresarBindingSource, localTBox, ff);
 
 
         }
-        private void HeldejFirmuTextBox_KeyUp(object sender, KeyEventArgs e)
+        private void HledejFirmuTextBox_KeyUp(object sender, KeyEventArgs e)
         {
             TextBox localTBox = new TextBox();
-            localTBox.Text = this.HeldejFirmuTextBox.Text;
+            localTBox.Text = this.HledejFirmuTextBox.Text;
 
 
             if (e.KeyCode != Keys.Return && e.KeyCode != Keys.Down && e.KeyCode != Keys.Up && e.KeyCode != Keys.Home && e.KeyCode != Keys.End &&
@@ -504,9 +504,9 @@ namespace Faktura2016
             }
         }
 
-        private void HeldejFirmuTextBox_TextChanged(object sender, EventArgs e)
+        private void HledejFirmuTextBox_TextChanged(object sender, EventArgs e)
         {
-            if (HeldejFirmuTextBox.Text != "")
+            if (HledejFirmuTextBox.Text != "")
             {
                 vymazatHledaniFirmyButton.Visible = true;
             }
@@ -521,7 +521,7 @@ namespace Faktura2016
         }
         private void vymazatHledaniFirmyButton_Click(object sender, EventArgs e)
         {
-            HeldejFirmuTextBox.Text = "";
+            HledejFirmuTextBox.Text = "";
             vymazatHledaniFirmyButton.Visible = false;
             adresarBindingSource.Filter = "";
             zobrazPocitadloRadku(adresarBindingSource, pocitadloAdresarLabel);

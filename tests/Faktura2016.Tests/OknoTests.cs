@@ -126,8 +126,8 @@ namespace Faktura2016.Tests
                 Firma(f, "Beta a.s.", "Brno", "22222222");
                 Pis(f, "firmaNazevTextBox1", "Beta plus a.s.");
                 var bs = P<BindingSource>(f, "adresarBindingSource");
-                P<ToolStripTextBox>(f, "HeldejFirmuTextBox").Text = "ALFA";
-                Klavesa(f, "HeldejFirmuTextBox_KeyUp", Keys.A);
+                P<ToolStripTextBox>(f, "HledejFirmuTextBox").Text = "ALFA";
+                Klavesa(f, "HledejFirmuTextBox_KeyUp", Keys.A);
                 Assert.Equal(1, bs.Count);
                 Assert.Equal("1/1", P<ToolStripStatusLabel>(f, "pocitadloAdresarLabel").Text);
                 Klik(f, "smazatFirmuButton");
