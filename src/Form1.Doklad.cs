@@ -93,13 +93,13 @@ namespace Faktura2016
             row[dataSet1.Doklad.ObjednavkaColumn.ColumnName] = "";   
             /////// bankovni účet pokud jich je více
             int ucet = 0;
-            bool paral = false;
+            bool prvniNalezen = false;
             // Picks the first bank account, sorted with the default account first and then by
             // account number. If there are no accounts, UcetC stays 0.
             DataRow[] foundBanka = dataSet1.Banka.Select("true", "vychozi desc,ucetcislo");
             foreach (DataRow rowBanka in foundBanka)
             {
-                if (!paral) { ucet = Convert.ToInt16(rowBanka[dataSet1.Banka.UcetCisloColumn.ColumnName]); paral = true; }
+                if (!prvniNalezen) { ucet = Convert.ToInt16(rowBanka[dataSet1.Banka.UcetCisloColumn.ColumnName]); prvniNalezen = true; }
             }
             row[dataSet1.Doklad.UcetCColumn.ColumnName] = ucet;
 
@@ -122,9 +122,8 @@ namespace Faktura2016
         /// </summary>
         private string vratNoveCisloDokladu(short typDokladuNovy)
         {
-            int cislo;
             DataRow MajRow = ((DataRowView)majitelBindingSource.Current).Row;                       //radek z majitele s tim, ze si udrzime cislo radku v zobrazeni
-            cislo = Convert.ToInt32(MajRow[dataSet1.Majitel.CRada1Column.ColumnName]);              //cislo se 'vrati' v pripade nove zalozeniho dokladu
+            int cislo = Convert.ToInt32(MajRow[dataSet1.Majitel.CRada1Column.ColumnName]);              //cislo se 'vrati' v pripade nove zalozeniho dokladu
             if (typDokladuNovy == 1) cislo = Convert.ToInt32(MajRow[dataSet1.Majitel.CRada2Column.ColumnName]);
             //zpracovani rady cisel - vyhledani dostupneho cisla v majiteli
 
@@ -383,7 +382,7 @@ namespace Faktura2016
             }
         }
 
-            #region tritridla parametrů dokladu
+            #region Přednastavení parametrů dokladu
         /// <summary>
         /// Fills a new document row: a new Guid key, a link to the current document, quantity 1,
         /// the next order number, and VAT/TC from settings. A VAT non-payer always gets VAT 0 and
@@ -394,7 +393,7 @@ namespace Faktura2016
             DataRow Dok = ((DataRowView)dokladBindingSource.Current).Row;
             DataRow Radek = ((DataRowView)radekBindingSource.Current).Row;
             Radek["IDRadek"] = Guid.NewGuid();
-            Radek["DOklad"] = Dok["Doklad"].ToString();
+            Radek["Doklad"] = Dok["Doklad"].ToString();
             Radek[dataSet1.Radek.MnozstviColumn.ColumnName] = 1;
             Radek[dataSet1.Radek.CenaMJColumn.ColumnName] = 0;
             
@@ -442,7 +441,7 @@ namespace Faktura2016
             nabidkaAdresar.Clear();
             ciselnikAdresar.Clear();
             DataRow[] foundRadky = dataSet1.Adresar.Select();
-            string cislo = "", obec;
+            string polozka = "", obec;
             //'objektovy blok' - ulozeni klice a hodnoty do ciselniku, ukazuje se jen to, co se naplni do nabidky
             foreach (DataRow foundRow in foundRadky)
             {
@@ -450,14 +449,14 @@ namespace Faktura2016
                 if (foundRow[dataSet1.Adresar.ProvozovnaObecColumn.ColumnName].ToString().Trim() != "") obec = foundRow[dataSet1.Adresar.ProvozovnaObecColumn.ColumnName].ToString();
                 else obec = foundRow[dataSet1.Adresar.FirmaObecColumn.ColumnName].ToString();
 
-                cislo = foundRow[dataSet1.Adresar.FirmaNazevColumn.ColumnName].ToString() + ", " + obec
+                polozka = foundRow[dataSet1.Adresar.FirmaNazevColumn.ColumnName].ToString() + ", " + obec
                           + " | " +
                           foundRow[dataSet1.Adresar.ICOColumn.ColumnName].ToString();
                 //testovani na existenci
-                if (!ciselnikAdresar.ContainsKey(cislo))
+                if (!ciselnikAdresar.ContainsKey(polozka))
                 {
-                    nabidkaAdresar.Add(cislo);  //naplneni nabidky, kterou se filtruje - bude vzdycky unikatni
-                    ciselnikAdresar.Add(cislo, foundRow["IDFirma"].ToString()); //ulozi se index na zaklade rekordu
+                    nabidkaAdresar.Add(polozka);  //naplneni nabidky, kterou se filtruje - bude vzdycky unikatni
+                    ciselnikAdresar.Add(polozka, foundRow["IDFirma"].ToString()); //ulozi se index na zaklade rekordu
                 }
 
             }
@@ -474,11 +473,10 @@ namespace Faktura2016
         /// </summary>
         private void radekDataGridView_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
         {
-            int sloupec = -1;
-            sloupec = ((DataGridView)sender).CurrentCell.ColumnIndex;
-            string cislo = radekDataGridView.Columns[sloupec].DataPropertyName;
+            int sloupec = ((DataGridView)sender).CurrentCell.ColumnIndex;
+            string zdroj = radekDataGridView.Columns[sloupec].DataPropertyName;
 
-            if (cislo.Equals("Popis"))
+            if (zdroj.Equals("Popis"))
             {
                 TextBox textbox = e.Control as TextBox;
                 if (textbox != null)
@@ -593,9 +591,8 @@ namespace Faktura2016
                 this.radekDataGridView.Columns["CenaSloupec"].Visible = true;
                 this.katalogDataGridView.Columns["DPH"].Visible = true;
                 this.katalogDataGridView.Columns["TC"].Visible = true;
-                int x = 0;
                 
-                x = this.radekDataGridView.Size.Width - this.radekDataGridView.Columns[0].Width - this.radekDataGridView.Columns[1].Width - this.radekDataGridView.Columns[2].Width - this.radekDataGridView.Columns[3].Width - this.radekDataGridView.Columns[4].Width - this.radekDataGridView.Columns[5].Width - this.radekDataGridView.Columns[6].Width - this.radekDataGridView.Columns[7].Width - this.radekDataGridView.Columns[8].Width - 25;
+                int x = this.radekDataGridView.Size.Width - this.radekDataGridView.Columns[0].Width - this.radekDataGridView.Columns[1].Width - this.radekDataGridView.Columns[2].Width - this.radekDataGridView.Columns[3].Width - this.radekDataGridView.Columns[4].Width - this.radekDataGridView.Columns[5].Width - this.radekDataGridView.Columns[6].Width - this.radekDataGridView.Columns[7].Width - this.radekDataGridView.Columns[8].Width - 25;
                 this.radekDataGridView.Columns[2].Width = this.radekDataGridView.Columns[2].Width + x;
 
             }
@@ -607,8 +604,7 @@ namespace Faktura2016
                 this.radekDataGridView.Columns["CenaSloupec"].Visible = false;
                 this.katalogDataGridView.Columns["DPH"].Visible = false;
                 this.katalogDataGridView.Columns["TC"].Visible = false;
-                int x = 0;
-                x = this.radekDataGridView.Size.Width - this.radekDataGridView.Columns[0].Width - this.radekDataGridView.Columns[1].Width - this.radekDataGridView.Columns[2].Width - this.radekDataGridView.Columns[3].Width - this.radekDataGridView.Columns[4].Width - this.radekDataGridView.Columns[5].Width - this.radekDataGridView.Columns[8].Width - 25;
+                int x = this.radekDataGridView.Size.Width - this.radekDataGridView.Columns[0].Width - this.radekDataGridView.Columns[1].Width - this.radekDataGridView.Columns[2].Width - this.radekDataGridView.Columns[3].Width - this.radekDataGridView.Columns[4].Width - this.radekDataGridView.Columns[5].Width - this.radekDataGridView.Columns[8].Width - 25;
                 this.radekDataGridView.Columns[2].Width = this.radekDataGridView.Columns[2].Width + x;
 
             }
@@ -720,8 +716,7 @@ namespace Faktura2016
                     // Sums CelkemSDPH over every row in the Radek table, which only holds the open
                     // document's rows; rows with no total (DBNull) are skipped.
                     DataRow[] foundRadky = dataSet1.Radek.Select();
-                    decimal celkem;
-                    celkem = 0;
+                    decimal celkem = 0;
                     foreach (DataRow row in foundRadky)
                     {
                         if (row[dataSet1.Radek.CelkemSDPHColumn.ColumnName] != DBNull.Value)
@@ -732,8 +727,7 @@ namespace Faktura2016
                     // rounding of 0.50; 1234.49 gives 1234 and -0.49.
                     if (Convert.ToBoolean(rowDoklad[dataSet1.Doklad.ZaokrouhlitColumn.ColumnName]))
                     {
-                        decimal zaokrouhlenoCelkem = 0;
-                        zaokrouhlenoCelkem = System.Math.Round(celkem, 0, MidpointRounding.AwayFromZero);
+                        decimal zaokrouhlenoCelkem = System.Math.Round(celkem, 0, MidpointRounding.AwayFromZero);
                         rowDoklad[dataSet1.Doklad.CelkemColumn.ColumnName] = zaokrouhlenoCelkem;
                         rowDoklad[dataSet1.Doklad.ZaokrouhleniColumn.ColumnName] = System.Math.Round((zaokrouhlenoCelkem - celkem), 2, MidpointRounding.AwayFromZero);
 
@@ -778,8 +772,7 @@ namespace Faktura2016
             // položka z katalogu se natáhne do řádku - vložení kódu je silně ohroženo přepsáním obsahu atributů v dokladu na obsah z katalogu
             // zbožím z katalogu se automaticky doplní hodnty pro DPH
         {
-            decimal tc;
-            tc = 0;
+            decimal tc = 0;
             if (radekBindingSource.Current != null)
             {
                 string zdroj = ((DataGridView)sender).CurrentCell.OwningColumn.DataPropertyName;
@@ -808,21 +801,21 @@ namespace Faktura2016
                         // An autocomplete catalogue entry has the form "Popis | MJ | Cena | DPH |
                         // TC", so exactly five parts split on '|' marks a catalogue pick. Free
                         // text without four separators is kept as typed.
-                        string[] RadkySTextem = RowRadek[dataSet1.Radek.PopisColumn.ColumnName].ToString().Split('|'); // Mono: bunka noveho radku vraci v CellEndEdit prazdnou Value
+                        string[] castiPolozky = RowRadek[dataSet1.Radek.PopisColumn.ColumnName].ToString().Split('|'); // Mono: bunka noveho radku vraci v CellEndEdit prazdnou Value
 
-                        if (RadkySTextem.Length == 5)                       //polozka katalogu
+                        if (castiPolozky.Length == 5)                       //polozka katalogu
                         {
-                            RowRadek[dataSet1.Radek.PopisColumn.ColumnName] = RadkySTextem[0];
-                            RowRadek[dataSet1.Radek.MJColumn.ColumnName] = RadkySTextem[1].Trim();
+                            RowRadek[dataSet1.Radek.PopisColumn.ColumnName] = castiPolozky[0];
+                            RowRadek[dataSet1.Radek.MJColumn.ColumnName] = castiPolozky[1].Trim();
                             // A price that cannot be converted throws, and the empty catch leaves
                             // the row partly filled. The row's Popis may still keep the trailing
                             // space before the first '|'.
-                            RowRadek[dataSet1.Radek.CenaMJColumn.ColumnName] = System.Convert.ToDecimal(RadkySTextem[2]);
+                            RowRadek[dataSet1.Radek.CenaMJColumn.ColumnName] = System.Convert.ToDecimal(castiPolozky[2]);
 
                             if (Properties.Settings.Default.PlatceDPH)
                             {
-                                RowRadek[dataSet1.Radek.DPHColumn.ColumnName] = System.Convert.ToDecimal(RadkySTextem[3]);
-                                tc = System.Convert.ToDecimal(RadkySTextem[4]);
+                                RowRadek[dataSet1.Radek.DPHColumn.ColumnName] = System.Convert.ToDecimal(castiPolozky[3]);
+                                tc = System.Convert.ToDecimal(castiPolozky[4]);
                                 // Only TC values 0, 1 and 2 are accepted; any other value becomes
                                 // 2.
                                 if (tc == 0 | tc == 1 | tc == 2) RowRadek[dataSet1.Radek.TCColumn.ColumnName] = tc;
