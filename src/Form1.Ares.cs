@@ -36,9 +36,9 @@ namespace Faktura2016
         /// A nonzero type hides the tax date and credit note controls and shows the first label;
         /// type zero shows them, and shows the tax date only for VAT payers.
         /// </summary>
-        private void viditelnostPodleTypuDokladu(short ZF)
+        private void viditelnostPodleTypuDokladu(short typDokladu)
         {
-            if (ZF != 0)
+            if (typDokladu != 0)
             {
                 datumDDateTimePicker.Visible = false;
                 datumDLabel.Visible = false;
@@ -197,7 +197,7 @@ namespace Faktura2016
             // download succeeded.
             dokument.Load(Application.StartupPath + "\\ares.xml");
             string celyxml = dokument.OuterXml;
-            XmlNode Radek = dokument.SelectSingleNode("are:Ares_odpovedi/are:Odpoved/D:E", nameSpaceManager);
+            XmlNode uzel = dokument.SelectSingleNode("are:Ares_odpovedi/are:Odpoved/D:E", nameSpaceManager);
             // The whole XML is searched as text, and an ET element in the D namespace means the
             // register found no subject for this number.
             if (celyxml.IndexOf("D:ET>") > -1)
@@ -208,19 +208,19 @@ namespace Faktura2016
             {
                 test = true;
                 //načtení částí xml pro jednotlivé LŽÚ
-                Radek = dokument.SelectSingleNode("are:Ares_odpovedi/are:Odpoved/D:VBAS", nameSpaceManager);
+                uzel = dokument.SelectSingleNode("are:Ares_odpovedi/are:Odpoved/D:VBAS", nameSpaceManager);
                 // The filter is cleared so the new row can be found and selected.
                 adresarBindingSource.Filter = "";
 
                 if (!jenAdresar)
                 {
-                    DataRow novyDokladPrijmy = dataSet1.Adresar.NewRow();
+                    DataRow novaFirma = dataSet1.Adresar.NewRow();
                     Guid IDfir = Guid.NewGuid();
-                    novyDokladPrijmy["IDFirma"] = IDfir;
-                    dataSet1.Adresar.Rows.Add(novyDokladPrijmy);
+                    novaFirma["IDFirma"] = IDfir;
+                    dataSet1.Adresar.Rows.Add(novaFirma);
 
-                    int poradek = adresarBindingSource.Find("IDFirma", IDfir);
-                    if (poradek > -1) adresarBindingSource.Position = poradek;
+                    int pozice = adresarBindingSource.Find("IDFirma", IDfir);
+                    if (pozice > -1) adresarBindingSource.Position = pozice;
                 }
 
 
@@ -228,29 +228,29 @@ namespace Faktura2016
 
                 // Each tag is searched with its closing '>' so that, for example, "D:N>" does not
                 // match "D:NU>".
-                if (celyxml.IndexOf("D:OF>") > -1) firma[dataSet1.Adresar.FirmaNazevColumn.ColumnName] = tridy.Retezec.VMax(Radek["D:OF"].InnerXml, 100);
-                if (celyxml.IndexOf("D:DIC>") > -1) firma[dataSet1.Adresar.DICColumn.ColumnName] = Radek["D:DIC"].InnerXml;
+                if (celyxml.IndexOf("D:OF>") > -1) firma[dataSet1.Adresar.FirmaNazevColumn.ColumnName] = tridy.Retezec.VMax(uzel["D:OF"].InnerXml, 100);
+                if (celyxml.IndexOf("D:DIC>") > -1) firma[dataSet1.Adresar.DICColumn.ColumnName] = uzel["D:DIC"].InnerXml;
                 if (celyxml.IndexOf("D:ICO>") > -1)
                     {
                         // In address-book-only mode the ID number is not written, because the user
                         // already typed it into this row.
-                        if(!jenAdresar) firma[dataSet1.Adresar.ICOColumn.ColumnName] = Radek["D:ICO"].InnerXml;
+                        if(!jenAdresar) firma[dataSet1.Adresar.ICOColumn.ColumnName] = uzel["D:ICO"].InnerXml;
                     }
 
                 // The address fields are read from the AA node under the basic data.
-                Radek = dokument.SelectSingleNode("are:Ares_odpovedi/are:Odpoved/D:VBAS/D:AA", nameSpaceManager);
+                uzel = dokument.SelectSingleNode("are:Ares_odpovedi/are:Odpoved/D:VBAS/D:AA", nameSpaceManager);
                 if (celyxml.IndexOf("D:NS>") > -1)
                 {
-                      firma[dataSet1.Adresar.FirmaStatColumn.ColumnName] = Radek["D:NS"].InnerXml;
+                      firma[dataSet1.Adresar.FirmaStatColumn.ColumnName] = uzel["D:NS"].InnerXml;
                     }
                
-                if (celyxml.IndexOf("D:N>") > -1) firma[dataSet1.Adresar.FirmaObecColumn.ColumnName] = Radek["D:N"].InnerXml;
-                if (celyxml.IndexOf("D:NU>") > -1) firma[dataSet1.Adresar.FirmaUliceColumn.ColumnName] = Radek["D:NU"].InnerXml;
+                if (celyxml.IndexOf("D:N>") > -1) firma[dataSet1.Adresar.FirmaObecColumn.ColumnName] = uzel["D:N"].InnerXml;
+                if (celyxml.IndexOf("D:NU>") > -1) firma[dataSet1.Adresar.FirmaUliceColumn.ColumnName] = uzel["D:NU"].InnerXml;
                 // The street is built in steps: street name, then a space and the house number,
                 // then a slash and the orientation number, for example "Main 12/3".
-                if (celyxml.IndexOf("D:CD>") > -1) firma[dataSet1.Adresar.FirmaUliceColumn.ColumnName] = firma[dataSet1.Adresar.FirmaUliceColumn.ColumnName].ToString()+" "+Radek["D:CD"].InnerXml;
-                if (celyxml.IndexOf("D:CO>") > -1) firma[dataSet1.Adresar.FirmaUliceColumn.ColumnName] = firma[dataSet1.Adresar.FirmaUliceColumn.ColumnName].ToString() + "/" + Radek["D:CO"].InnerXml;
-                if (celyxml.IndexOf("D:PSC>") > -1) firma[dataSet1.Adresar.FirmaPSCColumn.ColumnName] = Radek["D:PSC"].InnerXml;
+                if (celyxml.IndexOf("D:CD>") > -1) firma[dataSet1.Adresar.FirmaUliceColumn.ColumnName] = firma[dataSet1.Adresar.FirmaUliceColumn.ColumnName].ToString()+" "+uzel["D:CD"].InnerXml;
+                if (celyxml.IndexOf("D:CO>") > -1) firma[dataSet1.Adresar.FirmaUliceColumn.ColumnName] = firma[dataSet1.Adresar.FirmaUliceColumn.ColumnName].ToString() + "/" + uzel["D:CO"].InnerXml;
+                if (celyxml.IndexOf("D:PSC>") > -1) firma[dataSet1.Adresar.FirmaPSCColumn.ColumnName] = uzel["D:PSC"].InnerXml;
                 // The binding source is refreshed so bound controls show the values written to the
                 // row.
                 adresarBindingSource.ResetCurrentItem();
@@ -309,7 +309,7 @@ namespace Faktura2016
                     byte[] data = webClient.DownloadData(url);
                     string json = System.Text.Encoding.UTF8.GetString(data);
 
-                    JObject jdon = JObject.Parse(json);
+                    JObject subjekt = JObject.Parse(json);
 
                     // The filter is cleared so the new row, or the current row, can be found and
                     // selected in the address book.
@@ -320,13 +320,13 @@ namespace Faktura2016
                     // not over the selected firm.
                     if (!jenAdresar)
                     {
-                        DataRow novyDokladPrijmy = dataSet1.Adresar.NewRow();
+                        DataRow novaFirma = dataSet1.Adresar.NewRow();
                         Guid IDfir = Guid.NewGuid();
-                        novyDokladPrijmy["IDFirma"] = IDfir;
-                        dataSet1.Adresar.Rows.Add(novyDokladPrijmy);
+                        novaFirma["IDFirma"] = IDfir;
+                        dataSet1.Adresar.Rows.Add(novaFirma);
 
-                        int poradek = adresarBindingSource.Find("IDFirma", IDfir);
-                        if (poradek > -1) adresarBindingSource.Position = poradek;
+                        int pozice = adresarBindingSource.Find("IDFirma", IDfir);
+                        if (pozice > -1) adresarBindingSource.Position = pozice;
                     }
 
 
@@ -335,24 +335,24 @@ namespace Faktura2016
                     DataRow firma = ((DataRowView)adresarBindingSource.Current).Row;
 
                     // The firm name is cut to at most 100 characters before it is stored.
-                    if (jdon["obchodniJmeno"] != null) firma[dataSet1.Adresar.FirmaNazevColumn.ColumnName] = tridy.Retezec.VMax(jdon["obchodniJmeno"].ToString(), 100);
-                    if (jdon["dic"] != null) firma[dataSet1.Adresar.DICColumn.ColumnName] = jdon["dic"].ToString();
-                    if (jdon["ico"] != null)
+                    if (subjekt["obchodniJmeno"] != null) firma[dataSet1.Adresar.FirmaNazevColumn.ColumnName] = tridy.Retezec.VMax(subjekt["obchodniJmeno"].ToString(), 100);
+                    if (subjekt["dic"] != null) firma[dataSet1.Adresar.DICColumn.ColumnName] = subjekt["dic"].ToString();
+                    if (subjekt["ico"] != null)
                     {
-                        firma[dataSet1.Adresar.ICOColumn.ColumnName] = jdon["ico"].ToString();
+                        firma[dataSet1.Adresar.ICOColumn.ColumnName] = subjekt["ico"].ToString();
                     }
 
-                    if (jdon["sidlo"]["nazevStatu"] != null)
+                    if (subjekt["sidlo"]["nazevStatu"] != null)
                     { 
-                        firma[dataSet1.Adresar.FirmaStatColumn.ColumnName] = jdon["sidlo"]["nazevStatu"].ToString();
+                        firma[dataSet1.Adresar.FirmaStatColumn.ColumnName] = subjekt["sidlo"]["nazevStatu"].ToString();
                     }
 
-                    if (jdon["sidlo"]["nazevObce"] != null) firma[dataSet1.Adresar.FirmaObecColumn.ColumnName] = jdon["sidlo"]["nazevObce"].ToString();
+                    if (subjekt["sidlo"]["nazevObce"] != null) firma[dataSet1.Adresar.FirmaObecColumn.ColumnName] = subjekt["sidlo"]["nazevObce"].ToString();
 
                     string cd = "";
-                    if (jdon["sidlo"]["cisloDomovni"] != null) cd = jdon["sidlo"]["cisloDomovni"].ToString();
+                    if (subjekt["sidlo"]["cisloDomovni"] != null) cd = subjekt["sidlo"]["cisloDomovni"].ToString();
                     string co = "";
-                    if (jdon["sidlo"]["cisloOrientacni"] != null) co = jdon["sidlo"]["cisloOrientacni"].ToString();
+                    if (subjekt["sidlo"]["cisloOrientacni"] != null) co = subjekt["sidlo"]["cisloOrientacni"].ToString();
 
                     string cislo = "";
 
@@ -369,11 +369,11 @@ namespace Faktura2016
 
                     // With no street name the street field holds just the number, so small places
                     // without streets still get an address line.
-                    if (jdon["sidlo"]["nazevUlice"] != null) firma[dataSet1.Adresar.FirmaUliceColumn.ColumnName] = jdon["sidlo"]["nazevUlice"].ToString() + " " + cislo;
+                    if (subjekt["sidlo"]["nazevUlice"] != null) firma[dataSet1.Adresar.FirmaUliceColumn.ColumnName] = subjekt["sidlo"]["nazevUlice"].ToString() + " " + cislo;
                     else
                         firma[dataSet1.Adresar.FirmaUliceColumn.ColumnName] = cislo;
 
-                    if (jdon["sidlo"]["psc"] != null) firma[dataSet1.Adresar.FirmaPSCColumn.ColumnName] = jdon["sidlo"]["psc"].ToString();
+                    if (subjekt["sidlo"]["psc"] != null) firma[dataSet1.Adresar.FirmaPSCColumn.ColumnName] = subjekt["sidlo"]["psc"].ToString();
                     adresarBindingSource.ResetCurrentItem();
 
 
@@ -441,18 +441,18 @@ namespace Faktura2016
                     byte[] data = webClient.DownloadData(url);
                     string json = System.Text.Encoding.UTF8.GetString(data);
 
-                    JObject jdon = JObject.Parse(json);
+                    JObject subjekt = JObject.Parse(json);
 
                     // The owner row must already be current in the binding source; its fields are
                     // overwritten in place.
                     DataRow majitel = ((DataRowView)majitelBindingSource.Current).Row;
-                    if (jdon["obchodniJmeno"] != null) majitel[dataSet1.Majitel.NazevColumn.ColumnName] = jdon["obchodniJmeno"].ToString();
+                    if (subjekt["obchodniJmeno"] != null) majitel[dataSet1.Majitel.NazevColumn.ColumnName] = subjekt["obchodniJmeno"].ToString();
                     // A tax number in the answer marks the owner as a VAT payer; without one the
                     // tax number is cleared and the flag set to false, so an old value cannot
                     // stay.
-                    if (jdon["dic"] != null)
+                    if (subjekt["dic"] != null)
                     {
-                        majitel[dataSet1.Majitel.DICColumn.ColumnName] = jdon["dic"].ToString();
+                        majitel[dataSet1.Majitel.DICColumn.ColumnName] = subjekt["dic"].ToString();
                         majitel[dataSet1.Majitel.PlatceDPHColumn.ColumnName] = true;
                     }
                     else
@@ -460,16 +460,16 @@ namespace Faktura2016
                         majitel[dataSet1.Majitel.DICColumn.ColumnName] = "";
                         majitel[dataSet1.Majitel.PlatceDPHColumn.ColumnName] = false;
                     }
-                    if (jdon["ico"] != null) majitel[dataSet1.Majitel.ICOColumn.ColumnName] = jdon["ico"].ToString();
+                    if (subjekt["ico"] != null) majitel[dataSet1.Majitel.ICOColumn.ColumnName] = subjekt["ico"].ToString();
 
-                    if (jdon["sidlo"]["nazevStatu"] != null) majitel[dataSet1.Majitel.StatColumn.ColumnName] = jdon["sidlo"]["nazevStatu"].ToString();
+                    if (subjekt["sidlo"]["nazevStatu"] != null) majitel[dataSet1.Majitel.StatColumn.ColumnName] = subjekt["sidlo"]["nazevStatu"].ToString();
 
-                    if (jdon["sidlo"]["nazevObce"] != null) majitel[dataSet1.Majitel.ObecColumn.ColumnName] = jdon["sidlo"]["nazevObce"].ToString();
+                    if (subjekt["sidlo"]["nazevObce"] != null) majitel[dataSet1.Majitel.ObecColumn.ColumnName] = subjekt["sidlo"]["nazevObce"].ToString();
 
                     string cd = "";
-                    if (jdon["sidlo"]["cisloDomovni"] != null) cd = jdon["sidlo"]["cisloDomovni"].ToString();
+                    if (subjekt["sidlo"]["cisloDomovni"] != null) cd = subjekt["sidlo"]["cisloDomovni"].ToString();
                     string co = "";
-                    if (jdon["sidlo"]["cisloOrientacni"] != null) co = jdon["sidlo"]["cisloOrientacni"].ToString();
+                    if (subjekt["sidlo"]["cisloOrientacni"] != null) co = subjekt["sidlo"]["cisloOrientacni"].ToString();
 
                     string cislo = "";
 
@@ -481,11 +481,11 @@ namespace Faktura2016
                         if (cd == "" & co != "") cislo = co;
                     }
 
-                    if (jdon["sidlo"]["nazevUlice"] != null) majitel[dataSet1.Majitel.UliceColumn.ColumnName] = jdon["sidlo"]["nazevUlice"].ToString() + " " + cislo;
+                    if (subjekt["sidlo"]["nazevUlice"] != null) majitel[dataSet1.Majitel.UliceColumn.ColumnName] = subjekt["sidlo"]["nazevUlice"].ToString() + " " + cislo;
                     else
                         majitel[dataSet1.Majitel.UliceColumn.ColumnName] = cislo;
 
-                    if (jdon["sidlo"]["psc"] != null) majitel[dataSet1.Majitel.PSCColumn.ColumnName] = jdon["sidlo"]["psc"].ToString();
+                    if (subjekt["sidlo"]["psc"] != null) majitel[dataSet1.Majitel.PSCColumn.ColumnName] = subjekt["sidlo"]["psc"].ToString();
                     majitelBindingSource.ResetCurrentItem();
                     test = true;
 
@@ -512,7 +512,7 @@ namespace Faktura2016
             string celyxml = dokument.OuterXml;
             // Same order as VlozDataARES: check for the error element first, then read the basic
             // data and the address.
-            XmlNode Radek = dokument.SelectSingleNode("are:Ares_odpovedi/are:Odpoved/D:E", nameSpaceManager);
+            XmlNode uzel = dokument.SelectSingleNode("are:Ares_odpovedi/are:Odpoved/D:E", nameSpaceManager);
             if (celyxml.IndexOf("D:ET>") > -1)
             {
                 MessageBox.Show("Toto IČ neexistuje", "Výsledek ARES", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -520,18 +520,18 @@ namespace Faktura2016
             else
             {
                 //načtení částí xml pro jednotlivé LŽÚ
-                Radek = dokument.SelectSingleNode("are:Ares_odpovedi/are:Odpoved/D:VBAS", nameSpaceManager);
+                uzel = dokument.SelectSingleNode("are:Ares_odpovedi/are:Odpoved/D:VBAS", nameSpaceManager);
 
                 DataRow firma = ((DataRowView)majitelBindingSource.Current).Row;
 
                 // Unlike the customer path, the owner name is stored without the 100 character
                 // limit.
-                if (celyxml.IndexOf("D:OF>") > -1)   firma[dataSet1.Majitel.NazevColumn.ColumnName] = Radek["D:OF"].InnerXml;
+                if (celyxml.IndexOf("D:OF>") > -1)   firma[dataSet1.Majitel.NazevColumn.ColumnName] = uzel["D:OF"].InnerXml;
                 // A tax number marks the owner as a VAT payer; without one the number is cleared
                 // and the flag set to false.
                 if (celyxml.IndexOf("D:DIC>") > -1)
                 {
-                    firma[dataSet1.Majitel.DICColumn.ColumnName] = Radek["D:DIC"].InnerXml;
+                    firma[dataSet1.Majitel.DICColumn.ColumnName] = uzel["D:DIC"].InnerXml;
                     firma[dataSet1.Majitel.PlatceDPHColumn.ColumnName] = true;
                 }
                 else
@@ -542,22 +542,22 @@ namespace Faktura2016
 
                 if (celyxml.IndexOf("D:ICO>") > -1)
                 {
-                        firma[dataSet1.Majitel.ICOColumn.ColumnName] = Radek["D:ICO"].InnerXml;
+                        firma[dataSet1.Majitel.ICOColumn.ColumnName] = uzel["D:ICO"].InnerXml;
                     
                 }
 
-                Radek = dokument.SelectSingleNode("are:Ares_odpovedi/are:Odpoved/D:VBAS/D:AA", nameSpaceManager);
+                uzel = dokument.SelectSingleNode("are:Ares_odpovedi/are:Odpoved/D:VBAS/D:AA", nameSpaceManager);
                 if (celyxml.IndexOf("D:NS>") > -1)
                 {
-                    firma[dataSet1.Majitel.StatColumn.ColumnName] = Radek["D:NS"].InnerXml;
+                    firma[dataSet1.Majitel.StatColumn.ColumnName] = uzel["D:NS"].InnerXml;
                 }
 
-                if (celyxml.IndexOf("D:N>") > -1) firma[dataSet1.Majitel.ObecColumn.ColumnName] = Radek["D:N"].InnerXml;
-                if (celyxml.IndexOf("D:NU>") > -1) firma[dataSet1.Majitel.UliceColumn.ColumnName] = Radek["D:NU"].InnerXml;
+                if (celyxml.IndexOf("D:N>") > -1) firma[dataSet1.Majitel.ObecColumn.ColumnName] = uzel["D:N"].InnerXml;
+                if (celyxml.IndexOf("D:NU>") > -1) firma[dataSet1.Majitel.UliceColumn.ColumnName] = uzel["D:NU"].InnerXml;
                 // Street, house number and orientation number are joined as "street cd/co".
-                if (celyxml.IndexOf("D:CD>") > -1) firma[dataSet1.Majitel.UliceColumn.ColumnName] = firma[dataSet1.Majitel.UliceColumn.ColumnName].ToString() + " " + Radek["D:CD"].InnerXml;
-                if (celyxml.IndexOf("D:CO>") > -1) firma[dataSet1.Majitel.UliceColumn.ColumnName] = firma[dataSet1.Majitel.UliceColumn.ColumnName].ToString() + "/" + Radek["D:CO"].InnerXml;
-                if (celyxml.IndexOf("D:PSC>") > -1) firma[dataSet1.Majitel.PSCColumn.ColumnName] = Radek["D:PSC"].InnerXml;
+                if (celyxml.IndexOf("D:CD>") > -1) firma[dataSet1.Majitel.UliceColumn.ColumnName] = firma[dataSet1.Majitel.UliceColumn.ColumnName].ToString() + " " + uzel["D:CD"].InnerXml;
+                if (celyxml.IndexOf("D:CO>") > -1) firma[dataSet1.Majitel.UliceColumn.ColumnName] = firma[dataSet1.Majitel.UliceColumn.ColumnName].ToString() + "/" + uzel["D:CO"].InnerXml;
+                if (celyxml.IndexOf("D:PSC>") > -1) firma[dataSet1.Majitel.PSCColumn.ColumnName] = uzel["D:PSC"].InnerXml;
 
                 majitelBindingSource.ResetCurrentItem();
             }
@@ -579,10 +579,10 @@ namespace Faktura2016
                 Cursor = Cursors.Default;
                 return true;
             }
-            catch (System.Net.WebException con)
+            catch (System.Net.WebException ex)
             {
                 Cursor = Cursors.Default;
-                MessageBox.Show(con.Message.ToString(), "Načtení informací z webu", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, "Načtení informací z webu", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 // A failed download shows the error and returns false, so the caller does not
                 // parse a stale file.
                 return false;
@@ -627,15 +627,14 @@ namespace Faktura2016
             {
                 if (ciselnikAdresar.ContainsKey(dokladICOTextBox.Text))
                 {
-                    string IDfirma = "";
-                    IDfirma = ciselnikAdresar[dokladICOTextBox.Text].ToString();
+                    string IDfirma = ciselnikAdresar[dokladICOTextBox.Text].ToString();
 
                     // If the firm is not found, for example because the address book changed,
                     // nothing is copied.
-                    int poradek = adresarBindingSource.Find("IDFirma", IDfirma);
-                    if (poradek > -1)
+                    int pozice = adresarBindingSource.Find("IDFirma", IDfirma);
+                    if (pozice > -1)
                     {
-                        adresarBindingSource.Position = poradek;
+                        adresarBindingSource.Position = pozice;
                         DataRow firma = ((DataRowView)adresarBindingSource.Current).Row;
                         DataRow doklad = ((DataRowView)dokladBindingSource.Current).Row;
 
@@ -724,9 +723,8 @@ namespace Faktura2016
         {
             if (adresarBindingSource.Count > 0)
             {
-                DialogResult result1;
                 DataRow dataRow1 = ((DataRowView)adresarBindingSource.Current).Row;
-                result1 = MessageBox.Show("Opravdu smazat " + dataRow1[dataSet1.Adresar.FirmaNazevColumn.ColumnName].ToString() + " ?", "Dotaz", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                DialogResult result1 = MessageBox.Show("Opravdu smazat " + dataRow1[dataSet1.Adresar.FirmaNazevColumn.ColumnName].ToString() + " ?", "Dotaz", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (result1 == System.Windows.Forms.DialogResult.Yes)
                 {
                     // The row count label is updated after deleting, so it matches the list.
