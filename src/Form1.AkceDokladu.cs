@@ -132,7 +132,6 @@ namespace Faktura2016
 
             if (dokladBindingSource.Count > 0)
             {
-                DialogResult drSD;
                 DataRow r = ((DataRowView)dokladBindingSource.Current).Row;
                 // A type 1 document with a non-blank DokladVazba is an advance invoice that has
                 // already been settled. It cannot be deleted while the link exists.
@@ -140,15 +139,14 @@ namespace Faktura2016
                     MessageBox.Show("Nelze smazat zálohovou fakturu, která je vyúčtovaná", "Informace", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 else
                 {
-                    drSD = MessageBox.Show("Opravdu smazat doklad č. " + r[dataSet1.Doklad.DokladColumn.ColumnName].ToString() + " ?", "Dotaz", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                    if (drSD == DialogResult.Yes)
+                    DialogResult odpoved = MessageBox.Show("Opravdu smazat doklad č. " + r[dataSet1.Doklad.DokladColumn.ColumnName].ToString() + " ?", "Dotaz", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                    if (odpoved == DialogResult.Yes)
                     {
                         // The linked document's back reference is cleared before this row goes
                         // away. Otherwise that document would keep pointing to a number that no
                         // longer exists.
                         if (r[dataSet1.Doklad.DokladVazbaColumn.ColumnName].ToString().Trim() != "") zmenitCisloVazbyDokladu(r[dataSet1.Doklad.DokladVazbaColumn.ColumnName].ToString().Trim(), "");
-                        short typDokl;
-                        typDokl = Convert.ToInt16(r[dataSet1.Doklad.TypColumn.ColumnName]);
+                        short typDokl = Convert.ToInt16(r[dataSet1.Doklad.TypColumn.ColumnName]);
                         dokladBindingSource.RemoveCurrent();
                         dataSet1.Radek.Clear();
                         // The counter is rolled back only for a document created in this session.
@@ -215,16 +213,16 @@ namespace Faktura2016
         /// </summary>
         private void zmenitCisloVazbyDokladu(string klic, string noveCD)
         {
-            OleDbConnection odbcon = new OleDbConnection();
-            odbcon.ConnectionString = Properties.Settings.Default.Faktura2016ConnectionString;
-            OleDbCommand okODPTDCommand = odbcon.CreateCommand();
+            OleDbConnection spojeni = new OleDbConnection();
+            spojeni.ConnectionString = Properties.Settings.Default.Faktura2016ConnectionString;
+            OleDbCommand prikaz = spojeni.CreateCommand();
             try
             {
-                odbcon.Open();
-                okODPTDCommand.CommandText = "UPDATE Doklad SET DokladVazba = ? WHERE (Doklad=?)";
-                okODPTDCommand.Parameters.AddWithValue("@DokladVazba", noveCD ?? "");
-                okODPTDCommand.Parameters.AddWithValue("@Doklad", klic ?? "");
-                int tmp = okODPTDCommand.ExecuteNonQuery();
+                spojeni.Open();
+                prikaz.CommandText = "UPDATE Doklad SET DokladVazba = ? WHERE (Doklad=?)";
+                prikaz.Parameters.AddWithValue("@DokladVazba", noveCD ?? "");
+                prikaz.Parameters.AddWithValue("@Doklad", klic ?? "");
+                prikaz.ExecuteNonQuery();
             }
             catch (Exception ex)
             {
@@ -232,7 +230,7 @@ namespace Faktura2016
             }
             finally
             {
-                odbcon.Close();
+                spojeni.Close();
             }
         }
         private void dokladTextBox_Validating(object sender, CancelEventArgs e)
@@ -277,7 +275,6 @@ namespace Faktura2016
 
             if (dokladPrehledBindingSource.Count > 0)
             {
-                DialogResult drSD;
                 DataRow r = ((DataRowView)dokladPrehledBindingSource.Current).Row;
                 string cislo = r[dataSet1.DokladPrehled.DokladColumn.ColumnName].ToString();
                 // This value stands for "no document open". It is compared below against the
@@ -300,8 +297,8 @@ namespace Faktura2016
                         MessageBox.Show("Nelze smazat zálohovou fakturu, která je vyúčtovaná", "Informace", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     else
                     {
-                        drSD = MessageBox.Show("Opravdu smazat doklad č. " + cislo + " ?", "Dotaz", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                        if (drSD == DialogResult.Yes)
+                        DialogResult odpoved = MessageBox.Show("Opravdu smazat doklad č. " + cislo + " ?", "Dotaz", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                        if (odpoved == DialogResult.Yes)
                         {
                             if (r[dataSet1.Doklad.DokladVazbaColumn.ColumnName].ToString().Trim() != "") 
                                 zmenitCisloVazbyDokladu(r[dataSet1.Doklad.DokladVazbaColumn.ColumnName].ToString().Trim(), "");
@@ -311,15 +308,15 @@ namespace Faktura2016
                             dokladPrehledBindingSource.RemoveCurrent();
 
 
-                            OleDbConnection odbcon = new OleDbConnection();
-                            odbcon.ConnectionString = Properties.Settings.Default.Faktura2016ConnectionString;
-                            OleDbCommand okCommand = odbcon.CreateCommand();
+                            OleDbConnection spojeni = new OleDbConnection();
+                            spojeni.ConnectionString = Properties.Settings.Default.Faktura2016ConnectionString;
+                            OleDbCommand prikaz = spojeni.CreateCommand();
                             try
                             {
-                                odbcon.Open();
-                                okCommand.CommandText = "DELETE FROM Doklad WHERE (Doklad=?)";
-                                okCommand.Parameters.AddWithValue("@Doklad", cislo);
-                                int tmp = okCommand.ExecuteNonQuery();
+                                spojeni.Open();
+                                prikaz.CommandText = "DELETE FROM Doklad WHERE (Doklad=?)";
+                                prikaz.Parameters.AddWithValue("@Doklad", cislo);
+                                prikaz.ExecuteNonQuery();
                             }
                             catch (Exception ex)
                             {
@@ -327,7 +324,7 @@ namespace Faktura2016
                             }
                             finally
                             {
-                                odbcon.Close();
+                                spojeni.Close();
                             }
 
                         }
@@ -480,9 +477,8 @@ namespace Faktura2016
             // so filled-in data is never overwritten silently.
             if (nazevTextBox.Text == "" && iCOTextBox2.Text != "")
             {
-                DialogResult drSD;
-                drSD = MessageBox.Show("Načíst údaje z registru ARES", "Dotaz", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                if (drSD == DialogResult.Yes)
+                DialogResult odpoved = MessageBox.Show("Načíst údaje z registru ARES", "Dotaz", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                if (odpoved == DialogResult.Yes)
                 {
                     if (Ares2023)
                     {
@@ -586,10 +582,9 @@ namespace Faktura2016
         {
             if (katalogBindingSource.Count > 0)
             {
-                DialogResult drSD;
                 DataRow r = ((DataRowView)katalogBindingSource.Current).Row;
-                drSD = MessageBox.Show("Opravdu smazat " + r[dataSet1.Katalog.PopisColumn.ColumnName].ToString() + " ?", "Dotaz", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
-                if (drSD == DialogResult.Yes)
+                DialogResult odpoved = MessageBox.Show("Opravdu smazat " + r[dataSet1.Katalog.PopisColumn.ColumnName].ToString() + " ?", "Dotaz", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                if (odpoved == DialogResult.Yes)
                 {
                     katalogBindingSource.RemoveCurrent();
                     // The counter is refreshed explicitly, because removing the row does not
@@ -669,17 +664,17 @@ namespace Faktura2016
             int cisloSloupce = e.ColumnIndex;
             if (cisloSloupce > -1 && cisloRadku > -1)
             {
-                string nazevSloupce = dokladPrehledDataGridView.Columns[cisloSloupce].DataPropertyName.ToString();
+                string nazevSloupce = dokladPrehledDataGridView.Columns[cisloSloupce].DataPropertyName;
                 DataGridViewRow row = dokladPrehledDataGridView.Rows[e.RowIndex];
                 if (nazevSloupce == dataSet1.DokladPrehled.ZbyvaColumn.ColumnName)
                 {
                     if (((DataGridView)sender).Rows[e.RowIndex].Cells[cisloSloupce].Value != DBNull.Value)
                     {
-                        decimal erstv = Convert.ToDecimal(((DataGridView)sender).Rows[e.RowIndex].Cells[cisloSloupce].Value);
+                        decimal zbyva = Convert.ToDecimal(((DataGridView)sender).Rows[e.RowIndex].Cells[cisloSloupce].Value);
 
                         // A positive remaining amount is shown in red. Zero or negative amounts
                         // keep the default colour.
-                        if (erstv > 0)
+                        if (zbyva > 0)
                             e.CellStyle.ForeColor = Color.Red;
 
                     }
