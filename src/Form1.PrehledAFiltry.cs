@@ -58,9 +58,9 @@ namespace Faktura2016
                         // invoice starts from the advance's header data but is added as a new
                         // record rather than an edit of the advance. Rows[0] assumes the query
                         // returned the advance.
-                        Object[] Obs = dataSet1.Doklad.Rows[0].ItemArray;
+                        Object[] hodnoty = dataSet1.Doklad.Rows[0].ItemArray;
                         dataSet1.Doklad.Clear();
-                        dataSet1.Doklad.Rows.Add(Obs);
+                        dataSet1.Doklad.Rows.Add(hodnoty);
 
                         // Assumes dokladBindingSource now points at the row just added, since
                         // Doklad holds only that row.
@@ -83,14 +83,12 @@ namespace Faktura2016
                         // set on the advance above.
                         radek[dataSet1.Doklad.DokladVazbaColumn.ColumnName] = puvodniDoklad;
 
-                        DataTable lt = new DataTable();
-                        // Lines are loaded into Radek, copied to lt and Radek is cleared, so each
+                        // Lines are loaded into Radek, copied to kopieRadku and Radek is cleared, so each
                         // line can be re-added as a new row under the new invoice number.
                         Funkce.naplnDataTable("SELECT * FROM Radek where (Doklad='" + puvodniDoklad.Replace("'", "''") + "')", dataSet1.Radek);     
-                        lt = dataSet1.Radek.Copy();
+                        DataTable kopieRadku = dataSet1.Radek.Copy();
                         dataSet1.Radek.Clear();
-                        DataRow[] foundRows;
-                        foundRows = lt.Select();
+                        DataRow[] foundRows = kopieRadku.Select();
                         decimal sumaVsechDPH = 0;
                         decimal sumaVsechDPH0 = 0;
                         decimal sumaVsechDPH10 = 0;
@@ -124,8 +122,8 @@ namespace Faktura2016
                                     break;
                             }
                             poleRadku[dataSet1.Radek.IDRadekColumn.ColumnName] = Guid.NewGuid();
-                            Object[] Obs1 = poleRadku.ItemArray;
-                            dataSet1.Radek.Rows.Add(Obs1);
+                            Object[] hodnotyRadku = poleRadku.ItemArray;
+                            dataSet1.Radek.Rows.Add(hodnotyRadku);
                         }
 
                         // A VAT-document advance for a VAT payer gets one negative deduction line
@@ -139,7 +137,7 @@ namespace Faktura2016
                             {
                                 DataRow radek2 = dataSet1.Radek.NewRow();
                                 radek2["IDRadek"] = Guid.NewGuid();
-                                radek2["DOklad"] = noveCisloDokladu;
+                                radek2["Doklad"] = noveCisloDokladu;
                                 radek2[dataSet1.Radek.MnozstviColumn.ColumnName] = 1;
                                 radek2[dataSet1.Radek.CenaMJColumn.ColumnName] = (sumaVsechDPH0 * -1);
                                 radek2[dataSet1.Radek.DPHColumn.ColumnName] = 0;
@@ -153,7 +151,7 @@ namespace Faktura2016
                             {
                                 DataRow radek2 = dataSet1.Radek.NewRow();
                                 radek2["IDRadek"] = Guid.NewGuid();
-                                radek2["DOklad"] = noveCisloDokladu;
+                                radek2["Doklad"] = noveCisloDokladu;
                                 radek2[dataSet1.Radek.MnozstviColumn.ColumnName] = 1;
                                 radek2[dataSet1.Radek.CenaMJColumn.ColumnName] = (sumaVsechDPH10 * -1);
                                 radek2[dataSet1.Radek.DPHColumn.ColumnName] = 10;
@@ -167,7 +165,7 @@ namespace Faktura2016
                             {
                                 DataRow radek2 = dataSet1.Radek.NewRow();
                                 radek2["IDRadek"] = Guid.NewGuid();
-                                radek2["DOklad"] = noveCisloDokladu;
+                                radek2["Doklad"] = noveCisloDokladu;
                                 radek2[dataSet1.Radek.MnozstviColumn.ColumnName] = 1;
                                 radek2[dataSet1.Radek.CenaMJColumn.ColumnName] = (sumaVsechDPH12 * -1);
                                 radek2[dataSet1.Radek.DPHColumn.ColumnName] = 12;
@@ -181,7 +179,7 @@ namespace Faktura2016
                             {
                                 DataRow radek2 = dataSet1.Radek.NewRow();
                                 radek2["IDRadek"] = Guid.NewGuid();
-                                radek2["DOklad"] = noveCisloDokladu;
+                                radek2["Doklad"] = noveCisloDokladu;
                                 radek2[dataSet1.Radek.MnozstviColumn.ColumnName] = 1;
                                 radek2[dataSet1.Radek.CenaMJColumn.ColumnName] = (sumaVsechDPH15 * -1);
                                 radek2[dataSet1.Radek.DPHColumn.ColumnName] = 15;
@@ -195,7 +193,7 @@ namespace Faktura2016
                             {
                                 DataRow radek2 = dataSet1.Radek.NewRow();
                                 radek2["IDRadek"] = Guid.NewGuid();
-                                radek2["DOklad"] = noveCisloDokladu;
+                                radek2["Doklad"] = noveCisloDokladu;
                                 radek2[dataSet1.Radek.MnozstviColumn.ColumnName] = 1;
                                 radek2[dataSet1.Radek.CenaMJColumn.ColumnName] = (sumaVsechDPH21 * -1);
                                 radek2[dataSet1.Radek.DPHColumn.ColumnName] = 21;
@@ -213,7 +211,7 @@ namespace Faktura2016
                             // line of -5000.
                             DataRow radek2 = dataSet1.Radek.NewRow();
                             radek2["IDRadek"] = Guid.NewGuid();
-                            radek2["DOklad"] = noveCisloDokladu;
+                            radek2["Doklad"] = noveCisloDokladu;
                             radek2[dataSet1.Radek.MnozstviColumn.ColumnName] = 1;
                             radek2[dataSet1.Radek.CenaMJColumn.ColumnName] = (sumaVsechDPH * -1);
                             radek2[dataSet1.Radek.DPHColumn.ColumnName] = 0;
@@ -269,8 +267,7 @@ namespace Faktura2016
             if (filtrDokladUhradaComboBox.Text != "Vše") vymazatFiltrButton.Visible = true;
 
             dataSet1.DokladPrehled.Clear();
-            OleDbConnection con;
-            con = new OleDbConnection();
+            OleDbConnection con = new OleDbConnection();
             try
             {
                 // Turns the named period into the ZobrazOd and ZobrazDo bounds. "Jiné datum" has
@@ -336,18 +333,18 @@ namespace Faktura2016
 
                 //filtr na doklady
 
-                string sqlDOklad = "";
+                string sqlDoklad = "";
                 // The type filter: Typ 0 is an invoice, Typ 1 an advance invoice; any other choice
                 // adds no condition.
-                if (filtrDokladTypComboBox.Text == "Faktury") sqlDOklad = "AND (Typ=0) ";
-                if (filtrDokladTypComboBox.Text == "Zálohové faktury") sqlDOklad = "AND (Typ=1) ";
+                if (filtrDokladTypComboBox.Text == "Faktury") sqlDoklad = "AND (Typ=0) ";
+                if (filtrDokladTypComboBox.Text == "Zálohové faktury") sqlDoklad = "AND (Typ=1) ";
                 string sqlUhrada = "";
                 // Payment state is taken from comparing Uhrazeno with Celkem; "Po splatnosti" also
                 // requires a due date before today.
                 if (filtrDokladUhradaComboBox.Text == "Uhrazené"    ) sqlUhrada = "AND (Uhrazeno=Celkem) ";
                 if (filtrDokladUhradaComboBox.Text == "Neuhrazené"  ) sqlUhrada = "AND (Uhrazeno<>Celkem) ";
                 if (filtrDokladUhradaComboBox.Text == "Po splatnosti") sqlUhrada = "AND (Uhrazeno<>Celkem) AND (DatumS <@Dnes)";
-                cmd.CommandText = "SELECT * FROM Doklad where (Datumv>=@OD) and (Datumv<=@DO) " + sqlDOklad + sqlUhrada + " ORDER BY DatumV DESC, Doklad DESC";
+                cmd.CommandText = "SELECT * FROM Doklad where (Datumv>=@OD) and (Datumv<=@DO) " + sqlDoklad + sqlUhrada + " ORDER BY DatumV DESC, Doklad DESC";
 
                 // OLE DB binds parameters by position, not by name, so they must be added in the
                 // order the placeholders appear in the SQL: @OD, @DO, then @Dnes. @Dnes is added
@@ -397,17 +394,17 @@ namespace Faktura2016
             // Picking "Jiné datum" first asks for the custom period, then reloads with it.
             if (filtrDokladDatumComboBox.Text == "Jiné datum")
             {
-                FormZobrazObdobi ff = new FormZobrazObdobi();
-                ff.ShowDialog(this);
-                ff.Dispose();
+                FormZobrazObdobi fObdobi = new FormZobrazObdobi();
+                fObdobi.ShowDialog(this);
+                fObdobi.Dispose();
             }
             naplnDokladPrehled();
         }
         private void datumZmenitButton_Click(object sender, EventArgs e)
         {
-            FormZobrazObdobi ff = new FormZobrazObdobi();
-            ff.ShowDialog(this);
-            ff.Dispose();
+            FormZobrazObdobi fObdobi = new FormZobrazObdobi();
+            fObdobi.ShowDialog(this);
+            fObdobi.Dispose();
             naplnDokladPrehled(); 
         }
         #endregion
@@ -417,8 +414,8 @@ namespace Faktura2016
         {
             // The status label is a throwaway instance, so HledejKeyDown's status output is not
             // shown anywhere.
-            ToolStripStatusLabel ff = new ToolStripStatusLabel();
-            Faktura2016.tridy.Sloupce.HledejKeyDown(e, dokladPrehledDataGridView, dokladPrehledBindingSource, filtrTextBox, ff);
+            ToolStripStatusLabel stavLabel = new ToolStripStatusLabel();
+            Faktura2016.tridy.Sloupce.HledejKeyDown(e, dokladPrehledDataGridView, dokladPrehledBindingSource, filtrTextBox, stavLabel);
         }
         private void filtrTextBox_KeyUp(object sender, KeyEventArgs e)
         {
@@ -476,13 +473,13 @@ namespace Faktura2016
 
         private void HledejFirmuTextBox_KeyDown(object sender, KeyEventArgs e)
         {
-            ToolStripStatusLabel ff = new ToolStripStatusLabel();
+            ToolStripStatusLabel stavLabel = new ToolStripStatusLabel();
             // HledejKeyDown gets a copy of the search text in a separate TextBox, so anything it
             // does to that box does not reach the visible one.
             TextBox localTBox = new TextBox();
             localTBox.Text = this.HledejFirmuTextBox.Text;
 
-            Faktura2016.tridy.Sloupce.HledejKeyDown(e, adresarDataGridView, adresarBindingSource, localTBox, ff);
+            Faktura2016.tridy.Sloupce.HledejKeyDown(e, adresarDataGridView, adresarBindingSource, localTBox, stavLabel);
 
 
         }
@@ -538,10 +535,10 @@ namespace Faktura2016
 
         private void hledejKatalogTextBox_KeyDown(object sender, KeyEventArgs e)
         {
-            ToolStripStatusLabel ff = new ToolStripStatusLabel();
+            ToolStripStatusLabel stavLabel = new ToolStripStatusLabel();
             TextBox localTBox = new TextBox();
             localTBox.Text = this.hledejKatalogTextBox.Text;
-            Faktura2016.tridy.Sloupce.HledejKeyDown(e, katalogDataGridView, katalogBindingSource, localTBox, ff);
+            Faktura2016.tridy.Sloupce.HledejKeyDown(e, katalogDataGridView, katalogBindingSource, localTBox, stavLabel);
         }
         private void hledejKatalogTextBox_KeyUp(object sender, KeyEventArgs e)
         {
