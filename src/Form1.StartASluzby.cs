@@ -17,8 +17,7 @@ namespace Faktura2016
         private void Form1_Shown(object sender, EventArgs e)
         {
             if (IsDisposed) return; // Mono vyvola Shown i po Application.Exit() ve Form1_Load
-            System.Data.DataRow r;
-            r = dataSet1.Ceny.NewRow();
+            System.Data.DataRow r = dataSet1.Ceny.NewRow();
             r[dataSet1.Ceny.TCColumn.ColumnName] = 1;
             r[dataSet1.Ceny.NazevColumn.ColumnName] = "S daní";
             dataSet1.Ceny.Rows.Add(r);
@@ -96,31 +95,28 @@ namespace Faktura2016
             NaplnSeznamTextPopis();
             dokladICOTextBox.AutoCompleteList = this.nabidkaAdresar;
             zobrazenoFirmy = true;
-            String icos="";
             DataRow ma = ((DataRowView)majitelBindingSource.Current).Row;
-            icos = ma[dataSet1.Majitel.ICOColumn.ColumnName].ToString();
-            if (icos != "12345678") OpravaDatButton.Visible = false;
-            webBrowser1.Url = new Uri("http://www.invoice-soft.example/faktura-2016/novinky-programu.html?i="+icos+"&ver="+System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString());
+            String ico = ma[dataSet1.Majitel.ICOColumn.ColumnName].ToString();
+            if (ico != "12345678") OpravaDatButton.Visible = false;
+            webBrowser1.Url = new Uri("http://www.invoice-soft.example/faktura-2016/novinky-programu.html?i="+ico+"&ver="+System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString());
             nic();
             this.vDb = new Version(VratHodnotuAppInfo("version", "1.0.0.0"));
             this.splitContainer1.SplitterDistance = this.TextyTabControl.Size.Height + this.TextyTabControl.Location.Y + this.odberatelGroupBox.Location.Y;
             this.splitContainer3.SplitterDistance = this.groupBox10.Height;
             this.splitContainer2.SplitterDistance = this.adresarTabPage.Height - this.groupBox5.Height - this.poznTextBox.Size.Height - this.adresarDataGridView.Location.Y - this.statusStrip2.Size.Height;
             upravPodlePlatceDPH();
-            String ver="";
-            ver = VratHodnotuAppInfo("vsth","").Trim();
-            this.HesloTextBox.Text = ver;
-            if (ver != "")
+            String heslo = VratHodnotuAppInfo("vsth","").Trim();
+            this.HesloTextBox.Text = heslo;
+            if (heslo != "")
             {
                 FormHeslo frm = new FormHeslo();
 
-                frm.Heslo = ver;
-                frm.IcoHeslo = icos;
+                frm.Heslo = heslo;
+                frm.IcoHeslo = ico;
                 if (frm.ShowDialog(this) != DialogResult.OK) Close();
                 frm.Dispose();
             }
-            String d = "";
-            d = tridy.SQLDotazy.vratAppInfo("uhrada");
+            String d = tridy.SQLDotazy.vratAppInfo("uhrada");
             if (d.Trim() != "")
             {
                 String[] h = d.Split(';');
@@ -137,7 +133,6 @@ namespace Faktura2016
             }
 
 
-            d= "";
             d = tridy.SQLDotazy.vratAppInfo("doprava");
             if (d.Trim() != "")
             {
@@ -174,15 +169,14 @@ namespace Faktura2016
             Faktura2016.Properties.Settings.Default.PosledniKontrolaAktualizace = DateTime.Today;
             this.Cursor = Cursors.WaitCursor;
             WebClient klient = new WebClient();
-            String reteze = Faktura2016.Properties.Settings.Default.WebProgramuUrl + "download/verze.txt";
+            String odkaz = Faktura2016.Properties.Settings.Default.WebProgramuUrl + "download/verze.txt";
 
             try
             {
-                Version vAktualni = new Version(Application.ProductVersion.ToString());
-                Byte[] PLogWeb = klient.DownloadData(reteze);
-                String ReteziW;
-                ReteziW = System.Text.Encoding.ASCII.GetString(PLogWeb);
-                Version vWeb = new Version(ReteziW);
+                Version vAktualni = new Version(Application.ProductVersion);
+                Byte[] data = klient.DownloadData(odkaz);
+                String verzeWeb = System.Text.Encoding.ASCII.GetString(data);
+                Version vWeb = new Version(verzeWeb);
                 if (vWeb == vAktualni)
                 {
                     if(rucne) MessageBox.Show("Verze je aktuální","Aktualizace",MessageBoxButtons.OK,MessageBoxIcon.Information);
@@ -313,10 +307,8 @@ namespace Faktura2016
         {
 
             FormPripominky frm = new FormPripominky();
-            DataRow r;
-            r = ((DataRowView)majitelBindingSource.Current).Row;
-            String info="";
-            info = r[dataSet1.Majitel.ICOColumn.ColumnName].ToString()+"\r\n"+ r[dataSet1.Majitel.EmailColumn.ColumnName].ToString();
+            DataRow r = ((DataRowView)majitelBindingSource.Current).Row;
+            String info = r[dataSet1.Majitel.ICOColumn.ColumnName].ToString()+"\r\n"+ r[dataSet1.Majitel.EmailColumn.ColumnName].ToString();
             frm.Info = info;
             frm.ShowDialog(this);
             frm.Dispose(); 
@@ -370,8 +362,7 @@ namespace Faktura2016
             if (this.adresarBindingSource.Count > 0)
             {
                 DataRow r = ((DataRowView)this.adresarBindingSource.Current).Row;
-                String gdpr="";
-                gdpr = "Opis údajů ke dni : "+System.DateTime.Today.ToShortDateString();
+                String gdpr = "Opis údajů ke dni : "+System.DateTime.Today.ToShortDateString();
                 gdpr = gdpr +"\r\nJméno: "+ r[dataSet1.Adresar.FirmaNazevColumn.ColumnName].ToString()+" "+ r[dataSet1.Adresar.FirmaOsobaColumn.ColumnName].ToString();
                 gdpr = gdpr +"\r\nUlice: "+ r[dataSet1.Adresar.FirmaUliceColumn.ColumnName].ToString() ;
                 gdpr = gdpr + "\r\nObec: " + r[dataSet1.Adresar.FirmaPSCColumn.ColumnName].ToString()+" "+r[dataSet1.Adresar.FirmaObecColumn.ColumnName].ToString() ;
@@ -415,8 +406,7 @@ namespace Faktura2016
                 if(MessageBox.Show ("Načíst položky ze schránky","Dotaz",MessageBoxButtons.YesNo,MessageBoxIcon.Question)==DialogResult.Yes) {
                     radekDataGridView.EndEdit();                                                        // otevřený editor nového řádku by se zapsal na načtenou položku
                     dataSet1.Radek.ReadXml(Application.StartupPath + "\\radek.xml");
-                    DataRow r;
-                    r = ((DataRowView)this.dokladBindingSource.Current).Row;
+                    DataRow r = ((DataRowView)this.dokladBindingSource.Current).Row;
                     DataRow[] radky = dataSet1.Radek.Select();
                     foreach (DataRow s in radky)
                     {
@@ -525,8 +515,7 @@ namespace Faktura2016
             this.dICTextBox1.ForeColor = System.Drawing.Color.Black;
             toolTip1.SetToolTip(this.dICLabel1, "");
             toolTip1.SetToolTip(this.dICTextBox1, "");
-            String di = "";
-            di = this.dICTextBox1.Text;
+            String di = this.dICTextBox1.Text;
             di = Retezec.VratJenomCislice(di);
             if (di.Length > 5)
             {
@@ -538,8 +527,6 @@ namespace Faktura2016
         }
         private void sta_getStatusNespolehlivyPlatceCompleted(object sender, cz.mfcr.adisrws.getStatusNespolehlivyPlatceCompletedEventArgs e)
         {
-            cz.mfcr.adisrws.StandardniUcetType sUcet = new cz.mfcr.adisrws.StandardniUcetType();
-            cz.mfcr.adisrws.NestandardniUcetType nUcet = new cz.mfcr.adisrws.NestandardniUcetType();
             try
             {
                 for (int i = 0; i < e.statusPlatceDPH.Length; i++)

@@ -72,16 +72,6 @@ namespace Faktura2016.cz.mfcr.adisrws {
         NENALEZEN,
     }
 
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://adis.mfcr.cz/rozhraniCRPDPH/")]
-    public partial class StandardniUcetType {
-    }
-
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://adis.mfcr.cz/rozhraniCRPDPH/")]
-    public partial class NestandardniUcetType {
-    }
-
     public delegate void getStatusNespolehlivyPlatceCompletedEventHandler(object sender, getStatusNespolehlivyPlatceCompletedEventArgs e);
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]
