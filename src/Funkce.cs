@@ -18,24 +18,23 @@ namespace Faktura2016
             // query.
             dt.Clear();
 
-            System.Data.OleDb.OleDbConnection ConnWEB = new System.Data.OleDb.OleDbConnection();
-            ConnWEB.ConnectionString = Properties.Settings.Default.Faktura2016ConnectionString;
-            ConnWEB.Open();
+            System.Data.OleDb.OleDbConnection spojeni = new System.Data.OleDb.OleDbConnection();
+            spojeni.ConnectionString = Properties.Settings.Default.Faktura2016ConnectionString;
+            spojeni.Open();
 
-            System.Data.OleDb.OleDbCommand cmd = ConnWEB.CreateCommand();
+            System.Data.OleDb.OleDbCommand cmd = spojeni.CreateCommand();
 
             cmd.CommandText = prikaz;
-            System.Data.OleDb.OleDbDataReader reader;
             // Closing the reader also closes the connection, so the connection lives exactly as
             // long as the reader.
             try
             {
-                reader = cmd.ExecuteReader(System.Data.CommandBehavior.CloseConnection); // po zavreni readeru zavre i spojeni
+                System.Data.OleDb.OleDbDataReader reader = cmd.ExecuteReader(System.Data.CommandBehavior.CloseConnection); // po zavreni readeru zavre i spojeni
                 dt.Load(reader);
             }
             catch
             {
-                ConnWEB.Close();
+                spojeni.Close();
                 throw;
             }
         }

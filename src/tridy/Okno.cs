@@ -13,22 +13,22 @@ namespace Faktura2016.tridy
             // position.
             if (param != "")
             {
-                string[] rozme = param.Split(';'); /*rozdeli si do pole prvky oddelene ';' */
+                string[] rozmery = param.Split(';'); /*rozdeli si do pole prvky oddelene ';' */
                 // The height must exceed 50 before anything is applied. A value such as "800;30"
                 // leaves the form untouched, and a string with no ';' throws on index 1.
-                if (System.Convert.ToInt16(rozme[1]) > 50)
+                if (System.Convert.ToInt16(rozmery[1]) > 50)
                 {
-                    form.Height = System.Convert.ToInt16(rozme[1]);
+                    form.Height = System.Convert.ToInt16(rozmery[1]);
                     // A width of 10 or less is ignored while the height is still applied, so
                     // "5;600" sets only the height.
-                    if (System.Convert.ToInt16(rozme[0]) > 10) form.Width = System.Convert.ToInt16(rozme[0]);
+                    if (System.Convert.ToInt16(rozmery[0]) > 10) form.Width = System.Convert.ToInt16(rozmery[0]);
                     // Position is optional. "800;600" sizes the form without moving it, and an
                     // empty part keeps that coordinate.
-                    if (rozme.Length >= 4)
+                    if (rozmery.Length >= 4)
                     {
                         form.StartPosition = FormStartPosition.Manual; // jinak návrhářovo CenterScreen okno po Load vystředí
-                        if (rozme[2] != "") form.Left = System.Convert.ToInt16(rozme[2]);
-                        if (rozme[3] != "") form.Top = System.Convert.ToInt16(rozme[3]);
+                        if (rozmery[2] != "") form.Left = System.Convert.ToInt16(rozmery[2]);
+                        if (rozmery[3] != "") form.Top = System.Convert.ToInt16(rozmery[3]);
                     }
                 }
             }
