@@ -3005,9 +3005,8 @@ namespace Faktura2016
             Funkce.naplnDataTable("SELECT * FROM Radek where (Doklad='" + (klic ?? "").Replace("'", "''") + "')", dataSet1.Radek);
 
             poradiRadku = (short)radekBindingSource.Count;
-            short p = 1;
-            p = (short)SQLDotazy.vratPoradiRadku(klic);
-            if (poradiRadku < p) poradiRadku = (short)p;
+            short p = (short)SQLDotazy.vratPoradiRadku(klic);
+            if (poradiRadku < p) poradiRadku = p;
         }
         #region Rozhraní pro textboxy
         AutoCompleteStringCollection TextPopis = new AutoCompleteStringCollection();

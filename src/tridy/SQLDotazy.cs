@@ -26,7 +26,7 @@ namespace Faktura2016.tridy
                 // A null key is sent as "", so it matches only a property stored as an empty
                 // string.
                 myCommand.Parameters.AddWithValue("@klic", klic ?? "");
-                vysledek = ((String)myCommand.ExecuteScalar().ToString());
+                vysledek = myCommand.ExecuteScalar().ToString();
 
             }
             catch (System.Exception ex)
@@ -61,7 +61,7 @@ namespace Faktura2016.tridy
                 myCommand.Parameters.AddWithValue("@klic", klic ?? "");
                 // With no lines for the document ExecuteScalar returns null, the ToString call
                 // throws, and the initial 1 is kept, so the first line of a new document gets 1.
-                vysledek = Convert.ToInt32(((String)myCommand.ExecuteScalar().ToString()))+1;
+                vysledek = Convert.ToInt32(myCommand.ExecuteScalar().ToString())+1;
 
             }
             catch (System.Exception ex)
@@ -162,7 +162,7 @@ namespace Faktura2016.tridy
                 string sql = "SELECT count(1) FROM AppInfo where property=?";
                 myCommand.CommandText = sql;
                 myCommand.Parameters.AddWithValue("@klic", klic ?? "");
-                vysledekS = ((String)myCommand.ExecuteScalar().ToString());
+                vysledekS = myCommand.ExecuteScalar().ToString();
                 if (vysledekS != "0") vysledek = true;
             }
             catch (System.Exception ex)
