@@ -184,7 +184,7 @@ namespace Faktura2016
 
         private bool VlozDataARES(bool jenAdresar)
         {
-            bool test = false;
+            bool uspech = false;
             //načtení celého xml ares.xml
             XmlDocument dokument = new XmlDocument();
             // With no resolver, the document does not fetch external DTDs or entities while it
@@ -206,7 +206,7 @@ namespace Faktura2016
             }
             else
             {
-                test = true;
+                uspech = true;
                 //načtení částí xml pro jednotlivé LŽÚ
                 uzel = dokument.SelectSingleNode("are:Ares_odpovedi/are:Odpoved/D:VBAS", nameSpaceManager);
                 // The filter is cleared so the new row can be found and selected.
@@ -286,7 +286,7 @@ namespace Faktura2016
                     NaplnSeznamAdresar();
                 }
             }
-            return test;
+            return uspech;
         }
 
         private bool VlozDataARES2023(bool jenAdresar, string ico)
@@ -295,7 +295,7 @@ namespace Faktura2016
             // zeros; for example 12345 becomes 00012345.
             ico = ico.PadLeft(8, '0');
 
-            bool test = false;
+            bool uspech = false;
             // This sets TLS 1.2 for the whole process, not just this request, so later connections
             // use it too.
             System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
@@ -412,22 +412,22 @@ namespace Faktura2016
 
                     // Success is reported only after all fields were written; a download failure
                     // shows the message and returns false.
-                    test = true;
+                    uspech = true;
 
                 }
                 catch (System.Net.WebException ex)
                 {
-                    test = false;
+                    uspech = false;
                     MessageBox.Show(ex.Message, "Chyba při stahování dat z ARESu", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
-            return test;
+            return uspech;
 
         }
         private bool ares2Majitel()
         {
             // Returns true only when the owner row was filled from the register.
-            bool test = false;
+            bool uspech = false;
             System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
 
             string ico = iCOTextBox2.Text.Trim();
@@ -487,17 +487,17 @@ namespace Faktura2016
 
                     if (subjekt["sidlo"]["psc"] != null) majitel[dataSet1.Majitel.PSCColumn.ColumnName] = subjekt["sidlo"]["psc"].ToString();
                     majitelBindingSource.ResetCurrentItem();
-                    test = true;
+                    uspech = true;
 
                 }
                 catch (System.Net.WebException ex)
                 {
-                    test = false;
+                    uspech = false;
                     MessageBox.Show(ex.Message, "Chyba při stahování dat z ARESu", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
 
-            return test;
+            return uspech;
         }
 
         private void VlozDataARESMajitel()
