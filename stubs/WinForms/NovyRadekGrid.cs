@@ -1,4 +1,4 @@
-// Stands in for .NET's DataGridView new-row behaviour missing in Mono's grid: AddNew and DefaultValuesNeeded only when the user enters the new row, dropped when left untyped; combo columns show DisplayMember and store ValueMember.
+// Stands in for .NET's DataGridView new-row behaviour missing in Mono's grid: AddNew and DefaultValuesNeeded only when the user enters the new row, dropped when left untyped; combo columns show DisplayMember and store ValueMember; Mono's Leave and Validating while the focus stays in the grid are skipped.
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -9,7 +9,7 @@ namespace Faktura2016
     public class NovyRadekGrid : DataGridView
     {
         int hloubka;
-        bool poEditaci, zakaz;
+        bool poEditaci, zakaz, zustava;
         CurrencyManager cm;
         readonly List<object> netknute = new List<object>();
         string puvodni;
@@ -116,14 +116,21 @@ namespace Faktura2016
             base.OnCellValueChanged(e);
         }
 
+        // Mono: activating the form selects a container around the grid, which raises Leave and Validating on it
+        // though the focus stays here; ending the failing edit there again would bring DataError back after every box.
         protected override void OnLeave(System.EventArgs e)
         {
+            Control c = FindForm();
+            while (c is ContainerControl && ((ContainerControl)c).ActiveControl != null) c = ((ContainerControl)c).ActiveControl;
+            zustava = c == this || Contains(c);
+            if (zustava) return;
             Uklid();
             base.OnLeave(e);
         }
 
         protected override void OnValidating(CancelEventArgs e)
         {
+            if (zustava) { zustava = false; return; }
             Uklid();
             base.OnValidating(e);
         }
